@@ -304,11 +304,13 @@ namespace PanelistsClass
             , GiftSaksOff = 58
             , GiftTjMax = 59
             , GiftUlta = 60
+            , SOLOGIFT = 61, UTOPIACARD = 62
+            , DOGECOIN = 22, ETHEREUM = 23, LABITCOIN = 26, XLM = 27, XMR = 28, BCH = 29, TRX = 30, BNB = 31, USDT = 32, LATOKEN = 33
         }
         /// <summary>
-        /// Install is 0 and Other is 100, with a gap between 9 and 20.
+        /// Install is 0 and Other is 100, with a gap between 12 and 20.
         /// </summary>
-        public enum RewardType { Install = 0, Signup=1, Survey=2, Demographics=3, Ads = 4, Checkin = 5, Idle = 6, Link = 7, Referral = 8, ScratchCard = 9,Pollfish=20,SuperRewards=21,TapJoy=22,OfferWall=23, Other = 100 }
+        public enum RewardType { Install = 0, Signup=1, Survey=2, Demographics=3, Ads = 4, Checkin = 5, Idle = 6, Link = 7, Referral = 8, ScratchCard = 9, Mirodor = 10, Tokens = 11, Profiling = 12,Pollfish=20,SuperRewards=21,TapJoy=22,OfferWall=23, Other = 100 }
         public enum MarketCubeIndustries
         {
             Automotive = 1,
