@@ -1,8 +1,6 @@
 using System;
 using Com.Adcolony.Sdk;
 using Com.Unity3d.Ads;
-using Com.Facebook.Ads;
-using static Com.Facebook.Ads.AdError;
 using Android.Graphics;
 using Android.App;
 using Android.App.Usage;
@@ -58,7 +56,7 @@ namespace AlviNix
                         ApiBridge.JsonUserReward jr = new ApiBridge.JsonUserReward();
                         jr.userid = PanelistsClass.General.user_id;
                         jr.reward = Convert.ToInt16(PanelistsClass.General.reward_amount);
-                        jr.rewardtype = Convert.ToInt16(PanelistsClass.General.RewardType.RewardedVideoAds);
+                        jr.rewardtype = Convert.ToInt16(PanelistsClass.General.RewardType.Ads);
                         var saveJsonTextWebReward = Newtonsoft.Json.JsonConvert.SerializeObject(jr);
 
                         URI = PanelistsClass.General.APIaddress + "/userRewards";

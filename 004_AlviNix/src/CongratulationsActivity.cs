@@ -141,7 +141,7 @@ namespace AlviNix
                     }
 
                     General.reward_amount = 0;
-                    General.reward_type = General.RewardType.Undefined;
+                    General.reward_type = General.RewardType.Other;
 
                 }
                 catch (System.Exception)

@@ -158,7 +158,7 @@ namespace AlviNix
                 Toast.MakeText(this, "CONGRATULATIONS!! We added " + General.reward_amount.ToString() + " QT to your wallet", ToastLength.Long).Show();
 
                 General.reward_amount = 0;
-                General.reward_type = RewardType.GeneralType;
+                General.reward_type = RewardType.Other;
 
                 var mediaPlayer = MediaPlayer.Create(this, Resource.Raw.cash);
                 mediaPlayer.Start();
@@ -172,7 +172,7 @@ namespace AlviNix
         public void OnHide()
         {
             General.reward_amount = 3;
-            General.reward_type = RewardType.WatchVideo;
+            General.reward_type = RewardType.Ads;
 
             GetReward();
         }

@@ -18,7 +18,6 @@ using AndroidX.Core.Content;
 using AndroidX.DrawerLayout.Widget;
 using AndroidX.SwipeRefreshLayout.Widget;
 using ApiBridge;
-using Com.Pollfish.Callback;
 using Com.Pollfish.Classes;
 using Com.Pollfish.Constants;
 using Com.Pollfish.Interfaces;
@@ -117,6 +116,7 @@ namespace AlviNix
 		}
 		public void OnUserNotEligible()
 		{
+			this.PollFishUserNotEligible = true;
 		}
 
 		private void CheckPollFish()

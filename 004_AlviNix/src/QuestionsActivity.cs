@@ -20,6 +20,7 @@ using Android.Gms.Ads.Identifier;
 using ApiBridge;
 using static ApiBridge.GeneralModule;
 using static PanelistsClass.General;
+using PanelistsClass;
 using static Android.Provider.Settings;
 using AndroidX.Core.Content;
 using Android;
@@ -90,9 +91,9 @@ namespace AlviNix
                     {
                         v.HideSoftInputFromWindow(CurrentFocus.WindowToken, Android.Views.InputMethods.HideSoftInputFlags.NotAlways);
                     }
-                    // Note that the final question's answer is never read: on the last index this
-                    // goes straight to the submit branch.
-                    if (CurrentQuestion < resultSurvey.survey.questions.Count-1)
+                    // The answer is read on every question, the last one included; the answers are
+                    // submitted once the last one has been answered.
+                    if (CurrentQuestion < resultSurvey.survey.questions.Count)
                     {
                         LinearLayout llacontainer = FindViewById<LinearLayout>(Resource.Id.Container);
                         List<View> viewslist = new List<View>();
@@ -103,10 +104,8 @@ namespace AlviNix
                         bool ResponseFound = false;
                         foreach (View v2 in viewslist)
                         {
-                            // Uses exact type matches, so only RadioGroup and EditText are
-                            // collected. CheckBox answers from types 2 and 5 are never recorded,
-                            // and with none of those matches ResponseFound stays false, so Next
-                            // does nothing.
+                            // Uses exact type matches: RadioGroup, EditText and CheckBox. With no
+                            // answer given ResponseFound stays false, so Next does nothing.
                             if (v2.GetType() == typeof(RadioGroup))
                             {
                                 RadioGroup vr = (RadioGroup)v2;
@@ -137,6 +136,23 @@ namespace AlviNix
                                     ResponseFound = true;
                                 }
                             }
+                            else if (v2.GetType() == typeof(CheckBox))
+                            {
+                                // The checked boxes of types 2 and 5 go together in one answer's
+                                // responseTexts.
+                                if (((CheckBox)v2).Checked)
+                                {
+                                    if (ResponseFound == false)
+                                    {
+                                        surveyResponseList clist = new surveyResponseList();
+                                        clist.questionID = resultSurvey.survey.questions[CurrentQuestion].questionID;
+                                        clist.responseTexts = new List<string>();
+                                        cSurveyResponse.surveyResponse.responses.Add(clist);
+                                        ResponseFound = true;
+                                    }
+                                    cSurveyResponse.surveyResponse.responses[cSurveyResponse.surveyResponse.responses.Count - 1].responseTexts.Add(((CheckBox)v2).Text);
+                                }
+                            }
                         }
                         if (ResponseFound == true)
                         {
@@ -147,10 +163,11 @@ namespace AlviNix
                             // first question, so it is not shown again for later questions.
                             llacontainerdelete.RemoveAllViews();
 
-                            AddQuestionToLayout(resultSurvey, CurrentQuestion);
+                            if (CurrentQuestion < resultSurvey.survey.questions.Count)
+                                AddQuestionToLayout(resultSurvey, CurrentQuestion);
                         }
                     }
-                    else
+                    if (CurrentQuestion == resultSurvey.survey.questions.Count)
                     {
                         string jsonResponse = JsonConvert.SerializeObject(cSurveyResponse);
                         string answerUrl = APIaddress + "/surveyAnswer";

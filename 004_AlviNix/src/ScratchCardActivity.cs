@@ -376,7 +376,7 @@ namespace AlviNix
                     JsonUserReward newPost = new JsonUserReward();
                     newPost.userid = General.user_id;
                     newPost.reward = Convert.ToInt16(WinningNumbers);
-                    newPost.rewardtype = Convert.ToInt16(General.RewardType.Scratch);
+                    newPost.rewardtype = Convert.ToInt16(General.RewardType.ScratchCard);
                     string myContent2 = Newtonsoft.Json.JsonConvert.SerializeObject(newPost);
                     url = General.APIaddress + "/userRewards";
                     JsonUserReward userReward = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonUserReward>(GeneralModule.jsonPOST(url, myContent2));

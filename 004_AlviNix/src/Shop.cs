@@ -117,6 +117,8 @@ namespace AlviNix
             Com.Adcolony.Sdk.AdColony.AppOptions.SetGDPRRequired(false);
 
             listener = new Adcolony((Activity)context);
+
+            Com.Unity3d.Ads.UnityAds.Initialize((Activity)context, "YOUR_UNITY_GAME_ID", new AdUnity(), false);
         }
 
         public static void LoadBanner(LinearLayout view)
@@ -240,7 +242,7 @@ namespace AlviNix
                         JsonUserReward newPost = new JsonUserReward();
                         newPost.userid = General.user_id;
                         newPost.reward = Convert.ToInt16(General.reward_amount);
-                        newPost.rewardtype = Convert.ToInt16(General.RewardType.Wheel);
+                        newPost.rewardtype = Convert.ToInt16(General.RewardType.Ads);
                         string myContent2 = Newtonsoft.Json.JsonConvert.SerializeObject(newPost);
                         url = General.APIaddress + "/userRewards";
                         JsonUserReward userReward = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonUserReward>(GeneralModule.jsonPOST(url, myContent2));
@@ -278,7 +280,7 @@ namespace AlviNix
             if (General.reward_amount > 0)
             {
                 General.reward_text = "Excellent. Thank you!";
-                General.reward_type = General.RewardType.Wheel;
+                General.reward_type = General.RewardType.Ads;
 
                 Intent intent = new Intent(Android.App.Application.Context, typeof(CongratulationsActivity));
                 Android.App.Application.Context.StartActivity(intent);
@@ -305,7 +307,7 @@ namespace AlviNix
             if (General.reward_amount > 0)
             {
                 General.reward_text = "Excellent. Thank you!";
-                General.reward_type = General.RewardType.Wheel;
+                General.reward_type = General.RewardType.Ads;
                 Intent intent = new Intent(Android.App.Application.Context, typeof(CongratulationsActivity));
                 intent.SetFlags(ActivityFlags.SingleTop | ActivityFlags.ClearTop);
                 Android.App.Application.Context.StartActivity(intent);

@@ -246,7 +246,7 @@ namespace AlviNix
                 PanelistsClass.General.badge_demographic = true;
                 PanelistsClass.General.reward_amount = 10;
                 PanelistsClass.General.reward_text = GetString(Resource.String.txt_low_value_reward_popup);
-                PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.UpdateProfile;
+                PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Demographics;
 
                 string user;
 

@@ -47,7 +47,7 @@ namespace AlviNix
 
             }
             PanelistsClass.General.reward_text = GetString(Resource.String.txt_low_value_reward_popup);
-            PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.ViewAd; 
+            PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Ads; 
             Intent act = new Intent(activity, typeof(CongratulationsActivity));
             StartActivity(act);
             ((Activity)activity).Finish();
@@ -104,7 +104,7 @@ namespace AlviNix
             }
             PanelistsClass.General.reward_amount = CYLEFENRewards;
             PanelistsClass.General.reward_text = GetString(Resource.String.txt_low_value_reward_popup);
-            PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.ViewAd;
+            PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Ads;
 
             Intent act = new Intent(this, typeof(CongratulationsActivity));
             StartActivity(act);

@@ -19,6 +19,7 @@ using Android.Gms.Ads.Identifier;
 using ApiBridge;
 using static ApiBridge.GeneralModule;
 using static PanelistsClass.General;
+using PanelistsClass;
 using System.Net.Http;
 using Android.Hardware.Camera2;
 using static Android.Preferences.Preference;
@@ -113,22 +114,22 @@ namespace AlviNix
             LinearLayout btn_checkpaypal5000 = FindViewById<LinearLayout>(Resource.Id.btn_checkpaypal5000);
             btn_checkpaypal5000.Click += async delegate
             {
-                Payout(5000, PanelistsClass.General.PaymentType.PAPAL, false);
+                Payout(5000, PanelistsClass.General.PaymentType.PayPal, false);
             };
             LinearLayout btn_checkpaypal10000 = FindViewById<LinearLayout>(Resource.Id.btn_checkpaypal10000);
             btn_checkpaypal10000.Click += async delegate
             {
-                Payout(10000, PanelistsClass.General.PaymentType.PAPAL, false);
+                Payout(10000, PanelistsClass.General.PaymentType.PayPal, false);
             };
             LinearLayout btn_checkpaypal25000 = FindViewById<LinearLayout>(Resource.Id.btn_checkpaypal25000);
             btn_checkpaypal25000.Click += async delegate
             {
-                Payout(25000, PanelistsClass.General.PaymentType.PAPAL, false);
+                Payout(25000, PanelistsClass.General.PaymentType.PayPal, false);
             };
             LinearLayout btn_checkpaypal50000 = FindViewById<LinearLayout>(Resource.Id.btn_checkpaypal50000);
             btn_checkpaypal50000.Click += async delegate
             {
-                Payout(50000, PanelistsClass.General.PaymentType.PAPAL, false);
+                Payout(50000, PanelistsClass.General.PaymentType.PayPal, false);
             };
 
             LinearLayout btn_bitcoin10000 = FindViewById<LinearLayout>(Resource.Id.btn_bitcoin10000);
@@ -139,7 +140,7 @@ namespace AlviNix
             LinearLayout btn_bitcoin20000 = FindViewById<LinearLayout>(Resource.Id.btn_bitcoin20000);
             btn_bitcoin20000.Click += async delegate
             {
-                Payout(20000, PanelistsClass.General.PaymentType.BITCOIN, false);
+                Payout(20000, PanelistsClass.General.PaymentType.Bitcoin, false);
             };
             LinearLayout btn_doge10000 = FindViewById<LinearLayout>(Resource.Id.btn_doge10000);
             btn_doge10000.Click += async delegate
@@ -160,7 +161,7 @@ namespace AlviNix
             LinearLayout btn_ltc10000 = FindViewById<LinearLayout>(Resource.Id.btn_ltc10000);
             btn_ltc10000.Click += async delegate
             {
-                Payout(10000, PanelistsClass.General.PaymentType.LTC, false);
+                Payout(10000, PanelistsClass.General.PaymentType.Litecoin, false);
             };
             LinearLayout btn_xmr25000 = FindViewById<LinearLayout>(Resource.Id.btn_xmr25000);
             btn_xmr25000.Click += async delegate
