@@ -378,6 +378,7 @@ namespace AlviNix
                         PanelistsClass.General.user_first_name = objUser.firstName;
                         PanelistsClass.General.user_last_name = objUser.lastName;
                         PanelistsClass.General.user_country_id = objUser.countryID;
+                        Global.SetValueBoolean("badge_demographic", true);
 
                         //All data sent To Api, we can send our demography infor now
 

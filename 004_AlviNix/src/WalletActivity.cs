@@ -270,13 +270,14 @@ namespace AlviNix
             alert.SetNegativeButton("Cancel", (afk, kfa) =>
             {
             });
-            if (isCrypto == false)
+            // The gift-card tiles pass true; PayPal and the crypto tiles pass false.
+            if (isCrypto == true)
             {
                 alert.SetTitle("Please Enter a valid Email Address to get your gift card.");
             }
             else
             {
-                // LATOKEN is reached only when isCrypto is true. None of the tiles above use that
+                // LATOKEN is reached only when isCrypto is false. None of the tiles above use that
                 // combination.
                 if (PaymentType == PanelistsClass.General.PaymentType.LATOKEN)
                 {
