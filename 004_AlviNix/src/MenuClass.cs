@@ -66,7 +66,11 @@ namespace AlviNix
 
             if (screen != null)
             {
-                StartActivity(new Intent(this, screen));
+                // A screen already open (the dashboard below all others) comes back instead of
+                // opening twice.
+                Intent intent = new Intent(this, screen);
+                intent.SetFlags(ActivityFlags.ClearTop | ActivityFlags.SingleTop);
+                StartActivity(intent);
             }
 
             DrawerLayout drawer = FindViewById<DrawerLayout>(Resource.Id.drawer_layout);

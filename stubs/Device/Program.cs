@@ -1,0 +1,18 @@
+// The phone program: `dotnet run --project stubs/Device` starts the server stand-in and the phone,
+// launches the app and prints its screen, then runs one command a line from standard input.
+using System;
+using System.IO;
+using Device;
+
+var screen = Console.Out;
+Console.SetOut(TextWriter.Null); // the app's own console output is the phone's log, not its screen
+using var phone = new PhoneSession();
+screen.Write(phone.Launch());
+string line;
+while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
+{
+    if (line.Trim().Length == 0)
+        continue;
+    screen.WriteLine("> " + line.Trim());
+    screen.Write(phone.Run(line));
+}
