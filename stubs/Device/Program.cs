@@ -6,6 +6,9 @@ using Device;
 
 var screen = Console.Out;
 Console.SetOut(TextWriter.Null); // the app's own console output is the phone's log, not its screen
+// The outside services' answers that a person may set: POLLFISH_USER_ELIGIBLE=false, ADCOLONY_FILLS=false.
+Sdks.SdkSettings.PollfishUserEligible = Environment.GetEnvironmentVariable("POLLFISH_USER_ELIGIBLE") != "false";
+Sdks.SdkSettings.AdColonyFills = Environment.GetEnvironmentVariable("ADCOLONY_FILLS") != "false";
 using var phone = new PhoneSession();
 screen.Write(phone.Launch());
 string line;
