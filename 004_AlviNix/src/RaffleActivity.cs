@@ -8,7 +8,7 @@ using Google.Android.Material.Navigation;
 
 namespace AlviNix
 {
-    [Activity(Label = "My Badges", Theme = "@style/AppTheme.NoActionBar", MainLauncher = false, ScreenOrientation = ScreenOrientation.Portrait)]
+    [Activity(Label = "Raffle", Theme = "@style/AppTheme.NoActionBar", MainLauncher = false, ScreenOrientation = ScreenOrientation.Portrait)]
     public class RaffleActivity : MenuClass, NavigationView.IOnNavigationItemSelectedListener
     {
         protected override void OnCreate(Bundle savedInstanceState)
