@@ -977,6 +977,7 @@ namespace AlviNix
 				RunOnUiThread(() =>
 				{
 					linearLayoutParentOfferToro.RemoveAllViews();
+					if (offerstorofinal.Count > 0) contentmainofferwalloffertoro_main.Visibility = ViewStates.Visible;
 				});
 
 				foreach (var item in offerstorofinal)
