@@ -466,6 +466,7 @@ namespace AlviNix
 			LinearLayoutAnimation(main_offerwall, delay: 200);
 			main_offerwall.Click += async delegate
 			{
+				General.browse_activity_label = "Offer Wall";
 				Intent intent = new Intent(this, typeof(OfferWallActivity));
 				intent.SetFlags(ActivityFlags.ClearTop | ActivityFlags.NewTask);
 				StartActivity(intent);
@@ -894,6 +895,7 @@ namespace AlviNix
 					TextView main_offerwall_seemore = FindViewById<TextView>(Resource.Id.main_offerwall_seemore);
 					main_offerwall_seemore.Click += async delegate
 					{
+						General.browse_activity_label = "Offer Wall";
 						Intent intent = new Intent(this, typeof(OfferWallActivity));
 						intent.SetFlags(ActivityFlags.ClearTop | ActivityFlags.NewTask);
 						StartActivity(intent);
