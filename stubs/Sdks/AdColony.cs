@@ -1,9 +1,11 @@
 // Stands in for the AdColony SDK (com.adcolony.sdk): configure, app options and interstitials. A
-// request is filled when Sdks.SdkSettings.AdColonyFills says so; a shown ad opens and is closed at
-// once. Callbacks come later on the UI thread, as the real SDK's do.
+// request is filled when Sdks.SdkSettings.AdColonyFills says so; a shown ad opens as its own screen
+// over the app (which pauses) and is closed at once. Callbacks come later on the UI thread, as the
+// real SDK's do.
 using System;
 using System.Linq;
 using Android.App;
+using Android.Content;
 using Android.OS;
 
 namespace Com.Adcolony.Sdk
@@ -21,7 +23,7 @@ namespace Com.Adcolony.Sdk
 
     public class AdColony : Java.Lang.Object
     {
-        static Activity activity;
+        internal static Activity activity;
         static string[] zones = new string[0];
 
         public static AdColonyAppOptions AppOptions { get; set; }
@@ -59,24 +61,38 @@ namespace Com.Adcolony.Sdk
 
     public class AdColonyInterstitial : Java.Lang.Object
     {
-        readonly AdColonyInterstitialListener listener;
+        internal readonly AdColonyInterstitialListener listener;
+        internal static AdColonyInterstitial Showing;
         bool used;
 
         internal AdColonyInterstitial(AdColonyInterstitialListener listener) { this.listener = listener; }
 
-        /// <summary>Shows the ad once: the listener hears it open, then close.</summary>
+        /// <summary>Shows the ad once, full screen: the listener hears it open, then close.</summary>
         public bool Show()
         {
-            if (used)
+            if (used || AdColony.activity == null)
                 return false;
             used = true;
-            new Handler(Looper.MainLooper).Post(() =>
-            {
-                listener.OnOpened(this);
-                listener.OnClosed(this);
-            });
+            Showing = this;
+            AdColony.activity.StartActivity(new Intent(AdColony.activity, typeof(AdColonyInterstitialActivity)));
             return true;
         }
+    }
+
+    /// <summary>The SDK's full-screen ad: it covers the app's screen, which pauses and resumes when
+    /// the ad closes (here at once).</summary>
+    public class AdColonyInterstitialActivity : Activity
+    {
+        AdColonyInterstitial ad;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            ad = AdColonyInterstitial.Showing;
+            ad.listener.OnOpened(ad);
+            Finish();
+        }
+
+        protected override void OnDestroy() => ad.listener.OnClosed(ad);
     }
 
     public abstract class AdColonyInterstitialListener : Java.Lang.Object
