@@ -20,6 +20,11 @@ namespace AlviNix.Tests
             General.CINTLastEventId = 0;
             General.survey_cint_resultRespondentQuotas = null;
             General.lastClickTime = 0;
+            General.reward_counter_video = 0;
+            General.ScratchRewardsQtsWiningTimes = 0;
+            General.ScratchRewardsPointsWiningTimes = 0;
+            AdManager.adColony = null;
+            Sdks.SdkSettings.AdColonyFills = true;
             Phone = new PhoneSession();
         }
 
