@@ -9,39 +9,20 @@ namespace Com.Unity3d.Ads
     {
         static IUnityAdsListener listener;
 
+        /// <summary>Named by the listener interface; no error is ever reported here.</summary>
         public sealed class UnityAdsError : Java.Lang.Object
         {
-            public static readonly UnityAdsError NotInitialized = new UnityAdsError("NOT_INITIALIZED");
-            readonly string name;
-            UnityAdsError(string name) { this.name = name; }
-            public override string ToString() => name;
         }
 
         public sealed class FinishState : Java.Lang.Object
         {
-            public static readonly FinishState Error = new FinishState("ERROR");
-            public static readonly FinishState Skipped = new FinishState("SKIPPED");
-            public static readonly FinishState Completed = new FinishState("COMPLETED");
-            readonly string name;
-            FinishState(string name) { this.name = name; }
-            public override string ToString() => name;
+            public static readonly FinishState Completed = new FinishState();
         }
 
-        public static bool IsInitialized { get; private set; }
-
+        /// <summary>Registers the app's listener; the app shows no Unity ad, so it is never called.</summary>
         public static void Initialize(Activity activity, string gameId, IUnityAdsListener adsListener, bool testMode)
         {
             listener = adsListener;
-            IsInitialized = true;
-        }
-
-        /// <summary>A stand-in ad shows at once: the listener hears start, then a completed finish.</summary>
-        public static void Show(Activity activity, string placementId)
-        {
-            if (listener == null)
-                return;
-            listener.OnUnityAdsStart(placementId);
-            listener.OnUnityAdsFinish(placementId, FinishState.Completed);
         }
     }
 }
