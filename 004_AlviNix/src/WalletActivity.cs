@@ -85,7 +85,7 @@ namespace AlviNix
                 wallet_balance_header.Text = "-";
             }
             // Each tile passes an amount in QTs and a payment type. The third argument only
-            // chooses the dialog title: true asks for an address, false asks for an email.
+            // chooses the dialog title: true (gift cards) asks for an email, false for an address.
             LinearLayout btn_sologift1000 = FindViewById<LinearLayout>(Resource.Id.btn_sologift1000);
             btn_sologift1000.Click += async delegate
             {
