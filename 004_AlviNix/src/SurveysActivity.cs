@@ -276,6 +276,9 @@ namespace AlviNix
                     progress.SetCancelable(false);
                     progress.Show();
 
+                    // Marked before the load starts, so the spinner's first selection doesn't
+                    // start a second load beside it.
+                    LoadingSurveys = true;
                     var result = Task.Run(() => LoadSurveys());
                 }
             }
