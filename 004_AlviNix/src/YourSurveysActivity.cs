@@ -307,6 +307,9 @@ namespace AlviNix
                 progress.SetMessage(this.GetString(Resource.String.loading_surveys));
                 progress.SetCancelable(false);
                 progress.Show();
+                // Marked before the load starts, so the spinner's first selection doesn't start a
+                // second load beside it.
+                LoadingSurveys = true;
                 Task.Run(() => LoadYSurveys());
             }
         }
