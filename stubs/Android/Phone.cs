@@ -206,8 +206,9 @@ namespace Handset
         }
 
         /// <summary>Waits until the app is idle: UI queue empty, no request at the server, no more
-        /// busy pool threads than before the command, and nothing new for 300 ms; at most 15 s, so a
-        /// repeating timer can't hang it.</summary>
+        /// busy pool threads than before the command, no loading dialog on top (the app's own threads
+        /// load behind one), and nothing new for 300 ms; at most 15 s, so a repeating timer can't
+        /// hang it.</summary>
         public void WaitIdle() => WaitIdle(PoolBusy());
 
         void WaitIdle(int poolBaseline)
@@ -219,7 +220,7 @@ namespace Handset
             {
                 Thread.Sleep(20);
                 var now = Interlocked.Read(ref stamp);
-                if (now != last || uiBusy || queue.Count > 0 || networkBusy() > 0 || ThreadPool.PendingWorkItemCount > 0 || PoolBusy() > poolBaseline)
+                if (now != last || uiBusy || queue.Count > 0 || networkBusy() > 0 || ThreadPool.PendingWorkItemCount > 0 || PoolBusy() > poolBaseline || TopDialog() is ProgressDialog)
                 {
                     last = now;
                     quiet = DateTime.UtcNow;
