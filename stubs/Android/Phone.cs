@@ -50,11 +50,11 @@ namespace Handset
         public IReadOnlyList<string> Events { get { lock (events) return events.ToList(); } }
         public event Action<string> EventRaised;
 
-        Phone(Assembly app, Func<int> networkBusy)
+        Phone(Assembly app, Func<int> networkBusy, string androidId)
         {
             AppAssembly = app;
             this.networkBusy = networkBusy ?? (() => 0);
-            AndroidId = Guid.NewGuid().ToString("N").Substring(0, 16);
+            AndroidId = androidId ?? Guid.NewGuid().ToString("N").Substring(0, 16);
             Res = new Res(app, Path.Combine(AppContext.BaseDirectory, "Resources"));
             Current = this;
             App = new Application();
@@ -62,12 +62,13 @@ namespace Handset
             ui.Start();
         }
 
-        /// <summary>A fresh install: the app's hosts map to the server stand-in on 127.0.0.1:port.</summary>
-        public static Phone Start(Assembly app, int serverPort, IEnumerable<string> hosts, Func<int> serverBusy)
+        /// <summary>A fresh install: the app's hosts map to the server stand-in on 127.0.0.1:port.
+        /// The Android id is a new random one unless one is given.</summary>
+        public static Phone Start(Assembly app, int serverPort, IEnumerable<string> hosts, Func<int> serverBusy, string androidId = null)
         {
             Current?.Stop();
             Net.Map(serverPort, hosts);
-            return new Phone(app, serverBusy);
+            return new Phone(app, serverBusy, androidId);
         }
 
         /// <summary>Ends the session: every activity is destroyed and nothing more is run.</summary>

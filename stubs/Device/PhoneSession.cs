@@ -20,11 +20,12 @@ namespace Device
             "panel-feed.example", "api.panel.example", "www.offertoro.com", "ip-api.com"
         };
 
-        /// <summary>A fresh install on a fresh server (port 0: a free one); extra hosts map too.</summary>
-        public PhoneSession(IEnumerable<string> extraHosts = null)
+        /// <summary>A fresh install on a fresh server (port 0: a free one); extra hosts map too.
+        /// androidId: the phone's Android id (null: a new random one).</summary>
+        public PhoneSession(IEnumerable<string> extraHosts = null, string androidId = null)
         {
             Server = ServerHost.Start(0);
-            Phone = Phone.Start(Assembly.Load("AlviNix"), Server.Port, AppHosts.Concat(extraHosts ?? Enumerable.Empty<string>()), () => Server.InFlight);
+            Phone = Phone.Start(Assembly.Load("AlviNix"), Server.Port, AppHosts.Concat(extraHosts ?? Enumerable.Empty<string>()), () => Server.InFlight, androidId);
         }
 
         public ServerHost Server { get; }

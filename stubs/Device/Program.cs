@@ -9,7 +9,8 @@ Console.SetOut(TextWriter.Null); // the app's own console output is the phone's 
 // The outside services' answers that a person may set: POLLFISH_USER_ELIGIBLE=false, ADCOLONY_FILLS=false.
 Sdks.SdkSettings.PollfishUserEligible = Environment.GetEnvironmentVariable("POLLFISH_USER_ELIGIBLE") != "false";
 Sdks.SdkSettings.AdColonyFills = Environment.GetEnvironmentVariable("ADCOLONY_FILLS") != "false";
-using var phone = new PhoneSession();
+// PHONE_ANDROID_ID=seed-device-0001 signs in as the member seeded in stubs/Server/data/own.json.
+using var phone = new PhoneSession(androidId: Environment.GetEnvironmentVariable("PHONE_ANDROID_ID"));
 screen.Write(phone.Launch());
 string line;
 while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
