@@ -80,6 +80,9 @@ namespace AlviNix
                         this.RunOnUiThread(() => {
                             Toast.MakeText(this, "Sorry: There are no more Questions for you right now. Please Come back later.", ToastLength.Long).Show();
                         });
+                        this.Finish();
+                        progress.Dismiss();
+                        return;
                     }
                 }
                 
@@ -202,6 +205,12 @@ namespace AlviNix
                                                 resultUser = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(questionAction, false));
                                             }
 
+                                            if (resultUser == null)
+                                            {
+                                                Toast.MakeText(this, "Sorry: There were an error on our system. Please try again later.", ToastLength.Long).Show();
+                                                return;
+                                            }
+
                                             General.user_wallet_balance = resultUser.walletbalance + Convert.ToDecimal(General.reward_amount);
                                             resultUser.walletbalance = General.user_wallet_balance;
                                             var myContentPut = JsonConvert.SerializeObject(resultUser);
@@ -223,6 +232,7 @@ namespace AlviNix
                                             Global.SetValue("reward_counter_idle", reward_counter_idle.ToString());
 
                                             var mediaPlayer = MediaPlayer.Create(this, Resource.Raw.cash);
+                                            mediaPlayer.Completion += (sender, e) => mediaPlayer.Release();
                                             mediaPlayer.Start();
 
                                             Intent intent = new Intent(this, typeof(CintProfilingActivity));
@@ -253,7 +263,8 @@ namespace AlviNix
             }
             catch(Exception ex)
             {
-
+                this.RunOnUiThread(() => Toast.MakeText(this, "Sorry: There were an error on our system. Please try again later.", ToastLength.Long).Show());
+                this.Finish();
             }
         }
 

@@ -241,13 +241,6 @@ namespace AlviNix
             btn_submit.Click += (a, c) =>
             {
 
-                // These reward fields are set before validation, so they change even when a check
-                // below fails.
-                PanelistsClass.General.badge_demographic = true;
-                PanelistsClass.General.reward_amount = 10;
-                PanelistsClass.General.reward_text = GetString(Resource.String.txt_low_value_reward_popup);
-                PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Demographics;
-
                 string user;
 
                 string url = PanelistsClass.General.APIaddress + "/user/" + PanelistsClass.General.user_id.ToString();
@@ -257,6 +250,11 @@ namespace AlviNix
                 // unchanged in the PUT.
                 user = GeneralModule.jsonGET(url, false);
                 JsonUser objUser = JsonConvert.DeserializeObject<JsonUser>(user);
+                if (objUser == null)
+                {
+                    Toast.MakeText(this, "Error, Please Verify your information.", ToastLength.Short).Show();
+                    return;
+                }
 
 
                 Spinner txt = (Spinner)FindViewById<Spinner>(Resource.Id.txt_que_1);
@@ -311,11 +309,11 @@ namespace AlviNix
                     {
                         Toast.MakeText(this, "Please enter a valid Zip Code", ToastLength.Short).Show();
                     }
-                    else if (objUser.dob == null)
+                    else if (objUser.dob == null || !DateTime.TryParse(objUser.dob, out _))
                     {
                         Toast.MakeText(this, "Please enter your Date of Birth", ToastLength.Short).Show();
                     }
-                    else if ((DateTime.Now.Year - Convert.ToDateTime(objUser.dob).Year) < 18)
+                    else if (Convert.ToDateTime(objUser.dob).AddYears(18) > DateTime.Now)
                     {
                         Toast.MakeText(this, "Sorry, You must be 18 years of age or older", ToastLength.Short).Show();
                     }
@@ -406,6 +404,12 @@ namespace AlviNix
                         // PUT has already gone through.
                         int outUd = Convert.ToInt32(GeneralModule.jsonPOST(demographicUrl, jsonUD, true));
 
+                        // The reward fields are set only once both requests have gone through.
+                        PanelistsClass.General.badge_demographic = true;
+                        PanelistsClass.General.reward_amount = 10;
+                        PanelistsClass.General.reward_text = GetString(Resource.String.txt_low_value_reward_popup);
+                        PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Demographics;
+
                         Intent actperf = new Intent(this, typeof(CongratulationsActivity));
                         this.StartActivity(actperf);
                         this.Finish();
@@ -430,8 +434,8 @@ namespace AlviNix
 
         void GetLocation()
         {
-            // Everything below, including the IP lookup, runs on the UI thread because it touches
-            // views.
+            // Everything below runs on the UI thread because it touches views; the IP lookup
+            // itself is awaited on a worker.
             RunOnUiThread(async () =>
             {
                 try
@@ -442,7 +446,7 @@ namespace AlviNix
                     {
                         ip = System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName;
 
-                        var loc = PanelistsClass.General.GetPublicIpAddress();
+                        var loc = await System.Threading.Tasks.Task.Run(() => PanelistsClass.General.GetPublicIpAddress());
                         // Same rule as in OnCreate: IP data is used only when a user is signed in.
                         if (loc != null && PanelistsClass.General.user_id != 0)
                         {

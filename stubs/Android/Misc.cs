@@ -66,7 +66,10 @@ namespace Android.Media
     public class MediaPlayer : Java.Lang.Object
     {
         public static MediaPlayer Create(Context context, int resid) => new MediaPlayer();
-        public void Start() { }
+        /// <summary>Raised when playback ends: the raw sounds are blank placeholders, so at once.</summary>
+        public event EventHandler Completion;
+        public void Start() => Completion?.Invoke(this, EventArgs.Empty);
+        public void Release() { }
     }
 }
 

@@ -74,15 +74,19 @@ namespace AlviNix.Tests
             string form = Phone.Tap("main_demographics");
             Assert.Contains("txt_que_100 EditText", form);
             Assert.Contains("txt_country Spinner \"COUNTRY\" [selected 0] [items 20]\n", form);
+            var user = Server.User(General.user_id);
+            Server.Users.Remove(user);   // the user record can't be read: an error, not a crash
+            Assert.Contains("toast: Error, Please Verify your information.\n", Phone.Tap("btn_submit"));
+            Server.Users.Add(user);
 
             var steps = new (Action fill, string toast)[]
             {
                 (() => { }, "Please enter your email"),
                 (() => Phone.Type("txt_email", "sam.reed@example.com"), "Please enter a valid Zip Code"),
                 (() => Phone.Type("txt_que_100", "10001"), "Please enter your Date of Birth"),
-                (() => { Phone.Select("txt_que_01", "05"); Phone.Select("txt_que_02", "07"); Phone.Select("txt_que_03", (DateTime.Now.Year - 17).ToString()); },
-                    "Sorry, You must be 18 years of age or older"),
-                (() => Phone.Select("txt_que_03", "1990"), "Please Select your Country"),
+                (() => { var turns18 = DateTime.Today.AddDays(1); Phone.Select("txt_que_01", turns18.ToString("dd")); Phone.Select("txt_que_02", turns18.ToString("MM"));
+                    Phone.Select("txt_que_03", (turns18.Year - 18).ToString()); }, "Sorry, You must be 18 years of age or older"),
+                (() => { Phone.Select("txt_que_01", "05"); Phone.Select("txt_que_02", "07"); Phone.Select("txt_que_03", "1990"); }, "Please Select your Country"),
                 (() => Phone.Select("txt_country", "UNITED KINGDOM"), "Please Select your Gender"),
                 (() => Phone.Select("txt_que_1", "Male"), "Please Select your Marital Status"),
                 (() => Phone.Select("txt_que_114", "1"), "Please Select your Household Income"),

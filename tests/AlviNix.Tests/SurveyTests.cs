@@ -177,6 +177,11 @@ namespace AlviNix.Tests
             Assert.Contains("toast: Please select an option", Phone.Tap("button_next"));
             Phone.Tap("3 or 4");
             Phone.Wait(1);
+            var user = Server.User(2);
+            Server.Users.Remove(user);   // the wallet can't be read: an error, not a crash
+            Assert.Contains("toast: Sorry: There were an error on our system. Please try again later.", Phone.Tap("button_next"));
+            Server.Users.Add(user);
+            Phone.Wait(1);
             Assert.Contains("RadioButton \"No\"", Until("Do you have children under 18 living with you?", Phone.Tap("button_next")));
             Assert.Equal(new[] { 120103 }, Server.ProfilingAnswers[Cint][1201]);
 
