@@ -64,12 +64,13 @@ namespace AlviNix
                         var jsoncheckWebReward = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUserReward>(ApiBridge.GeneralModule.jsonPOST(URI, saveJsonTextWebReward));
 
                         var mp = Android.Media.MediaPlayer.Create(AdManager.context, Resource.Raw.Recoil);
+                        mp.Completion += delegate { mp.Release(); };
                         mp.Start();
 
                     }
                     catch (Exception)
                     {
-
+                        Android.Widget.Toast.MakeText(AdManager.context, "ERROR: Internet Error", Android.Widget.ToastLength.Long).Show();
                     }
 
                     PanelistsClass.General.reward_amount = 0;

@@ -36,6 +36,7 @@ namespace AlviNix
                 _timer.Stop();
                 _timer.Enabled = false;
             }
+            adView?.Destroy();
             base.OnDestroy();
         }
 
@@ -50,7 +51,7 @@ namespace AlviNix
 
         protected override void OnResume()
         {
-            if (_timer != null)
+            if (_timer != null && General.reward_counter_idle < 10)
             {
                 _timer.Enabled = true;
             }
@@ -238,6 +239,7 @@ namespace AlviNix
 
 
                     var player = Android.Media.MediaPlayer.Create(this, Resource.Raw.reward);
+                    player.Completion += delegate { player.Release(); };
                     player.Start();
 
                     //FB: Ads
@@ -253,7 +255,7 @@ namespace AlviNix
                 catch (Exception ex)
                 {
                     General.reward_amount = 0;
-
+                    RunOnUiThread(() => Toast.MakeText(this, "ERROR: Internet Error", ToastLength.Long).Show());
                 }
 
                 if (General.reward_counter_idle < 10)

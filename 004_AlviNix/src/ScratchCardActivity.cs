@@ -91,6 +91,7 @@ namespace AlviNix
             else
             {
                 Android.Widget.Toast.MakeText(context, "Please come tomorrow for more scratchcards", Android.Widget.ToastLength.Short).Show();
+                mScratchCard.Visibility = ViewStates.Gone;
             }
 
             Random r = new Random();
@@ -188,7 +189,6 @@ namespace AlviNix
             if (visiblePercent > 0.5)
             {
                 mScratchCard.Visibility = ViewStates.Gone;
-                General.ScratchRewardsTotalTimes++;
                 Global.SetValue("ScratchRewardsTotalTimes", General.ScratchRewardsTotalTimes.ToString());
 
                 if (winingType != WiningType.NONE)
@@ -385,6 +385,7 @@ namespace AlviNix
                 }
 
                 MediaPlayer claimPlayer = MediaPlayer.Create(this, Resource.Raw.coins);
+                claimPlayer.Completion += delegate { claimPlayer.Release(); };
                 claimPlayer.Start();
 
                 Thread.Sleep(2000);
@@ -394,6 +395,7 @@ namespace AlviNix
             catch (Exception ex)
             {
                 General.reward_amount = 0;
+                RunOnUiThread(() => Toast.MakeText(this, "ERROR: Internet Error", ToastLength.Long).Show());
             }
         }
     }

@@ -53,16 +53,18 @@ namespace AlviNix
             view.FindViewById<TextView>(Resource.Id.shop_description).Text = item.Description;
             view.FindViewById<TextView>(Resource.Id.shop_text).Text = item.Terms;
 
+            View row = view;
             Task.Run(async () => {
-                    Android.Graphics.Bitmap image = await GetImageBitmapFromUrl(item.Image);
+                    Android.Graphics.Bitmap image = await GetImageBitmapFromUrl(item.Image, row);
                     imageBitmap = image;
-                }).Wait();
+                });
 
             return view;
         }
 
-        async Task<Android.Graphics.Bitmap> GetImageBitmapFromUrl(string url)
+        async Task<Android.Graphics.Bitmap> GetImageBitmapFromUrl(string url, View view)
         {
+            Bitmap imageBitmap = null;
             using (var webClient = new System.Net.WebClient()) 
             {
                 var imageBytes = webClient.DownloadData(url);
@@ -71,7 +73,7 @@ namespace AlviNix
                     imageBitmap = Android.Graphics.BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
                 }
             }
-            view.FindViewById<ImageView>(Resource.Id.shop_image).SetImageBitmap(imageBitmap);
+            context.RunOnUiThread(() => view.FindViewById<ImageView>(Resource.Id.shop_image).SetImageBitmap(imageBitmap));
 
             return imageBitmap;
         }
@@ -162,6 +164,7 @@ namespace AlviNix
             else if(adColony != null)
             {
                 adColony.Show();
+                adColony = null;
             }
         }
 
@@ -248,10 +251,13 @@ namespace AlviNix
                         JsonUserReward userReward = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonUserReward>(GeneralModule.jsonPOST(url, myContent2));
 
                         MediaPlayer claimPlayer = MediaPlayer.Create(AdManager.context, Resource.Raw.coins);
+                        claimPlayer.Completion += delegate { claimPlayer.Release(); };
                         claimPlayer.Start();
                     }
                     catch (Exception ex)
-                    { }
+                    {
+                        Toast.MakeText(AdManager.context, "ERROR: Internet Error", ToastLength.Long).Show();
+                    }
                     General.reward_amount = 0;
                 }
             }
@@ -261,6 +267,7 @@ namespace AlviNix
 
         public override void OnExpiring(Com.Adcolony.Sdk.AdColonyInterstitial ad)
         {
+            AdManager.adColony = null;
         }
     }
 
@@ -283,6 +290,7 @@ namespace AlviNix
                 General.reward_type = General.RewardType.Ads;
 
                 Intent intent = new Intent(Android.App.Application.Context, typeof(CongratulationsActivity));
+                intent.SetFlags(ActivityFlags.NewTask);
                 Android.App.Application.Context.StartActivity(intent);
             }
         }
@@ -309,7 +317,7 @@ namespace AlviNix
                 General.reward_text = "Excellent. Thank you!";
                 General.reward_type = General.RewardType.Ads;
                 Intent intent = new Intent(Android.App.Application.Context, typeof(CongratulationsActivity));
-                intent.SetFlags(ActivityFlags.SingleTop | ActivityFlags.ClearTop);
+                intent.SetFlags(ActivityFlags.SingleTop | ActivityFlags.ClearTop | ActivityFlags.NewTask);
                 Android.App.Application.Context.StartActivity(intent);
             }
         }

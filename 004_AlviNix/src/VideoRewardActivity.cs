@@ -243,6 +243,12 @@ namespace AlviNix
         }
         private AdView adView;
 
+        protected override void OnDestroy()
+        {
+            adView?.Destroy();
+            base.OnDestroy();
+        }
+
         public void RefreshingData()
         {
             // Only stops the refresh spinner; nothing is reloaded.

@@ -65,8 +65,12 @@ namespace Android.Media
     /// <summary>No sound on this phone: a player starts and ends at once.</summary>
     public class MediaPlayer : Java.Lang.Object
     {
+        internal bool Released;
+
         public static MediaPlayer Create(Context context, int resid) => new MediaPlayer();
-        public void Start() { }
+        public event EventHandler Completion;
+        public void Start() => Completion?.Invoke(this, EventArgs.Empty);
+        public void Release() { Released = true; }
     }
 }
 

@@ -34,6 +34,8 @@ namespace Xamarin.Facebook.Ads
         public AdView(Context context, string placementId, AdSize adSize) : base(context) { Size = adSize; }
 
         public void LoadAd() { Loaded = true; }
+
+        public void Destroy() { Loaded = false; }
     }
 
     public class InterstitialAd : Java.Lang.Object

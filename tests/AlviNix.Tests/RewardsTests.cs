@@ -151,6 +151,7 @@ namespace AlviNix.Tests
 
             Assert.Contains("myScratchCard ScratchCard", Phone.Scratch("myScratchCard", 40));
             Assert.StartsWith("== MainActivity", Top(Phone.Scratch("myScratchCard", 60)));
+            Assert.Equal(1, General.ScratchRewardsTotalTimes);
             Assert.Equal(Amount(win), User.walletbalance);
             var reward = Assert.Single(Server.Rewards);
             Assert.Equal((Amount(win), (int)General.RewardType.ScratchCard), (reward.reward, reward.rewardtype));
@@ -176,6 +177,15 @@ namespace AlviNix.Tests
 
             General.ScratchRewardsTotalTimes = 30;
             Assert.Contains("toast: Please come tomorrow for more scratchcards", Phone.Menu("Scratch Card"));
+        }
+
+        [Fact]
+        public void ScratchWinThatCannotBeCreditedSaysSo()
+        {
+            Dashboard();
+            DealUntil(t => t != null);
+            Server.Users.Remove(User);
+            Assert.Contains("toast: ERROR: Internet Error", Phone.Scratch("myScratchCard", 60));
         }
 
         [Fact]

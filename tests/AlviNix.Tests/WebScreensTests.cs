@@ -48,6 +48,16 @@ namespace AlviNix.Tests
         }
 
         [Fact]
+        public void ShopListsAnOfferWithoutAPicture()
+        {
+            Dashboard();
+            Server.AffiliateLinks.ForEach(a => a.image = "");
+            string shop = Phone.Menu("Shop");
+            Assert.Contains("shop_title TextView \"Language lessons\"", shop);
+            Assert.DoesNotContain("[image bitmap", shop);
+        }
+
+        [Fact]
         public void HelpNotificationsRaffleAndTermsOpenThroughEachOthersDrawerAndTheBrowserShowsItsPageTitled()
         {
             Dashboard();
