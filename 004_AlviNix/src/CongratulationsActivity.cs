@@ -79,6 +79,7 @@ namespace AlviNix
                 player = MediaPlayer.Create(this, Resource.Raw.celebrate);
                 player.Start();
             }
+            player.Completion += (sender, e) => player.Release();
 
 
             //Animate in

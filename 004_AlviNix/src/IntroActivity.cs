@@ -162,6 +162,7 @@ namespace AlviNix
 
                 var mediaPlayer = MediaPlayer.Create(this, Resource.Raw.cash);
                 mediaPlayer.Start();
+                mediaPlayer.Completion += (sender, e) => mediaPlayer.Release();
             }
         }
 

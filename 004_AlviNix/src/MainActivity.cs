@@ -293,7 +293,10 @@ namespace AlviNix
 			this.refresher = FindViewById<SwipeRefreshLayout>(Resource.Id.swipe_refresher);
 			this.refresher.Refresh += async delegate
 			{
-				GettingData();
+				ThreadPool.QueueUserWorkItem(o =>
+				{
+					GettingData();
+				});
 			};
 
 			var main_bottom_wallet = FindViewById<TextView>(Resource.Id.main_bottom_wallet);
@@ -392,7 +395,7 @@ namespace AlviNix
 							var resultListTranscend = JsonConvert.DeserializeObject<List<ApiBridge.JsonUserReward>>(resultTranscend.ToString());
 							resultListTranscend = resultListTranscend.OrderByDescending(o => o.created).ToList();
 
-							if (resultListTranscend != null)
+							if (resultListTranscend != null && resultListTranscend.Count > 0)
 							{
 								DateTime dttmpTransCeed = Convert.ToDateTime(resultListTranscend[0].created);
 								span = CurrentDatetime - dttmpTransCeed;
@@ -817,15 +820,15 @@ namespace AlviNix
 						{
 							this.OriginalAdGemCollection.Add(item);
 						}
-						if (item.Categories.Contains("Email Submits"))
+						else if (item.Categories.Contains("Email Submits"))
 						{
 							this.OriginalAdGemCollection.Add(item);
 						}
-						if (item.Categories.Contains("Lead Gen"))
+						else if (item.Categories.Contains("Lead Gen"))
 						{
 							this.OriginalAdGemCollection.Add(item);
 						}
-						if (item.Categories.Contains("Surveys"))
+						else if (item.Categories.Contains("Surveys"))
 						{
 							this.OriginalAdGemCollection.Add(item);
 						}
@@ -933,16 +936,31 @@ namespace AlviNix
 					main_adgem_app.Click += AdGem_Click;
 
 					main_adgem_app.Tag = (this.AdGemCollection[0].click_url + General.user_id.ToString());
-					using (WebClient webClient = new WebClient())
+					// The icon downloads on a worker and only its bitmap is posted back, so this UI block doesn't wait for it.
+					var icon = this.AdGemCollection[0].Creatives.Icon;
+					ThreadPool.QueueUserWorkItem(o =>
 					{
-						Bitmap bitmap = null;
-						var imageBytes = webClient.DownloadData(this.AdGemCollection[0].Creatives.Icon);
-						if (imageBytes != null && imageBytes.Length > 0)
+						try
 						{
-							bitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
-							FindViewById<ImageView>(Resource.Id.main_adgem_logo).SetImageBitmap(bitmap);
+							using (WebClient webClient = new WebClient())
+							{
+								Bitmap bitmap = null;
+								var imageBytes = webClient.DownloadData(icon);
+								if (imageBytes != null && imageBytes.Length > 0)
+								{
+									bitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+									RunOnUiThread(() => FindViewById<ImageView>(Resource.Id.main_adgem_logo).SetImageBitmap(bitmap));
+								}
+							}
 						}
-					}
+						catch (Exception ex)
+						{
+							RunOnUiThread(() =>
+							{
+								main_adgem_app.Visibility = ViewStates.Gone;
+							});
+						}
+					});
 
 					main_adgem_app.Visibility = ViewStates.Visible;
 				}
@@ -1021,7 +1039,7 @@ namespace AlviNix
 			}
 
 
-			refresher.Refreshing = false;
+			RunOnUiThread(() => refresher.Refreshing = false);
 
 			RunOnUiThread(() =>
 			{
@@ -1172,12 +1190,12 @@ namespace AlviNix
 			{
 				CreateNotificationChannel();
 
-				Toast.MakeText(this, "Connected ", ToastLength.Long);
+				Toast.MakeText(this, "Connected ", ToastLength.Long).Show();
 				return true;
 			}
 			else
 			{
-				Toast.MakeText(this, "Fail ", ToastLength.Long);
+				Toast.MakeText(this, "Fail ", ToastLength.Long).Show();
 				return false;
 
 			}

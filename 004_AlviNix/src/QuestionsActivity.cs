@@ -65,8 +65,8 @@ namespace AlviNix
             navigationView.SetNavigationItemSelectedListener(this);
 
             General.ActionTaskID = 1;
-            // Not awaited. The method body runs synchronously until it ends because it contains no
-            // await, and its exceptions are swallowed inside.
+            // Not awaited. The survey is fetched on a worker and the method goes on here on the UI
+            // thread; its exceptions are handled inside.
             GetQuestionsByActionTask(General.ActionTaskID);            
         }
         private async Task GetQuestionsByActionTask(int actiontask)
@@ -74,7 +74,7 @@ namespace AlviNix
             try
             {
                 string url = APIaddress + "/survey/" + actiontask.ToString();
-                JsonSurvey resultSurvey = JsonConvert.DeserializeObject<JsonSurvey>(jsonGET(url));
+                JsonSurvey resultSurvey = JsonConvert.DeserializeObject<JsonSurvey>(await Task.Run(() => jsonGET(url)));
 
                 // The first question is drawn before the Next button is wired, so the container
                 // already holds its inputs.
@@ -159,8 +159,8 @@ namespace AlviNix
                             CurrentQuestion = CurrentQuestion + 1;
                             LinearLayout llacontainerdelete = FindViewById<LinearLayout>(Resource.Id.Container);
 
-                            // Clearing the container also removes the Next button added after the
-                            // first question, so it is not shown again for later questions.
+                            // Clearing the container leaves the Next button, which stays below it
+                            // (see the AddView below), for the later questions.
                             llacontainerdelete.RemoveAllViews();
 
                             if (CurrentQuestion < resultSurvey.survey.questions.Count)
@@ -172,10 +172,22 @@ namespace AlviNix
                         string jsonResponse = JsonConvert.SerializeObject(cSurveyResponse);
                         string answerUrl = APIaddress + "/surveyAnswer";
 
-                        // The reply is parsed only so that invalid JSON throws. That exception is
-                        // swallowed by the catch in the enclosing method, which is not awaited, so
-                        // the user stays on the last question.
-                        var item = JsonConvert.DeserializeObject<object>(jsonPOST(answerUrl, jsonResponse));
+                        // The reply is parsed only so that invalid JSON throws. A failed post (an
+                        // empty reply) or invalid JSON keeps the user on the last step with an
+                        // error, and Next sends the answers again.
+                        object item = null;
+                        try
+                        {
+                            item = JsonConvert.DeserializeObject<object>(jsonPOST(answerUrl, jsonResponse));
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        if (item == null)
+                        {
+                            Toast.MakeText(this, "Sorry: There were an error on our system. Please try again later.", ToastLength.Long).Show();
+                            return;
+                        }
 
                         Intent SIntent = new Intent(this, typeof(CongratulationsActivity));
                         StartActivity(SIntent);
@@ -187,13 +199,18 @@ namespace AlviNix
                 };
 
                 LinearLayout Container = FindViewById<LinearLayout>(Resource.Id.Container);
-                // Moves the Next button into the container after the first question's inputs, so
-                // it appears below them.
+                // Meant to move the Next button into the container after the first question's
+                // inputs; the button already has its parent in the layout, so this throws.
                 Container.AddView(btn_SaveAddress);
+            }
+            catch (Java.Lang.IllegalStateException)
+            {
+                // The Next button already sits in the layout below the container, so AddView
+                // throws and the button stays there.
             }
             catch (Exception ex)
             {
-
+                Toast.MakeText(this, "Sorry: There were an error on our system. Please try again later.", ToastLength.Long).Show();
             }
         }
 

@@ -255,10 +255,22 @@ namespace AlviNix
 
                     string json = JsonConvert.SerializeObject(itemArray);
                     string url = APIaddress + "/userPayments";
-                    // The POST runs synchronously inside the dialog callback. The deserialized
-                    // result is not inspected, so the thank-you toast shows whatever the server
-                    // replied.
-                    JsonUserReward result = JsonConvert.DeserializeObject<JsonUserReward>(jsonPOST(url, json));
+                    // The POST runs synchronously inside the dialog callback. A failed post (an
+                    // empty reply) or a reply that isn't JSON shows an error instead of the
+                    // thank-you toast.
+                    JsonUserReward result = null;
+                    try
+                    {
+                        result = JsonConvert.DeserializeObject<JsonUserReward>(jsonPOST(url, json));
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    if (result == null)
+                    {
+                        Toast.MakeText(this, "Sorry: There were an error on our system. Please try again later.", ToastLength.Long).Show();
+                        return;
+                    }
 
                     Toast.MakeText(this, "THANK YOU. Payouts start processing between the 10th and 15th of each month. Make Sure you have your correct email on your profile", ToastLength.Long).Show();
                 }

@@ -62,11 +62,20 @@ namespace Android.Graphics
 
 namespace Android.Media
 {
-    /// <summary>No sound on this phone: a player starts and ends at once.</summary>
+    /// <summary>No sound on this phone: a player starts and ends at once; as on Android, its end
+    /// (Completion) is raised on the UI thread, and a released player can't start again.</summary>
     public class MediaPlayer : Java.Lang.Object
     {
+        bool released;
+        public event EventHandler Completion;
         public static MediaPlayer Create(Context context, int resid) => new MediaPlayer();
-        public void Start() { }
+        public void Start()
+        {
+            if (released)
+                throw new Java.Lang.IllegalStateException("The player has been released.");
+            Handset.Phone.Current?.Post(() => Completion?.Invoke(this, EventArgs.Empty));
+        }
+        public void Release() => released = true;
     }
 }
 

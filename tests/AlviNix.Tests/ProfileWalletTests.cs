@@ -118,6 +118,18 @@ namespace AlviNix.Tests
         }
 
         [Fact]
+        public void WalletPayoutThatCannotReachTheServerShowsAnErrorAndNoThanks()
+        {
+            Wallet(6000);
+            TapLater("btn_sologift5000");
+            Phone.Type("EditText", "sam.reed@example.com");
+            Phone.Server.App.StopAsync().GetAwaiter().GetResult();   // the network fails
+            string screen = Phone.Tap("Ok");
+            Assert.Contains("toast: Sorry: There were an error on our system. Please try again later.", screen);
+            Assert.DoesNotContain("THANK YOU", screen);
+        }
+
+        [Fact]
         public void WalletRefusesTooLowABalanceAndAShortAddress()
         {
             Wallet(12000);

@@ -210,5 +210,23 @@ namespace AlviNix.Tests
             Assert.Equal(new[] { "101:Every week", "102:4", "103:The big store, it is cheap", "104:Phone,Laptop" },
                 answers.Select(a => a.questionID + ":" + (a.responseText ?? string.Join(",", a.responseTexts))));
         }
+
+        [Fact]
+        public void QuestionsSayWhenTheSurveyCannotBeHadOrTheAnswersCannotBeSent()
+        {
+            Dashboard();
+            var survey = Server.Surveys[1];
+            Server.Surveys.Remove(1);
+            Assert.Contains("toast: Sorry: There were an error on our system. Please try again later.", Phone.Menu("Questions"));
+
+            Server.Surveys[1] = survey;
+            survey.survey.questions.RemoveRange(1, survey.survey.questions.Count - 1);   // a one-question survey
+            Phone.Back();
+            Phone.Menu("Questions");
+            Phone.Tap("Every week");
+            Phone.Server.App.StopAsync().GetAwaiter().GetResult();   // the network fails
+            Assert.Contains("toast: Sorry: There were an error on our system. Please try again later.", Phone.Tap("ButtonNext"));
+            Assert.StartsWith("== QuestionsActivity", Phone.Screen());
+        }
     }
 }
