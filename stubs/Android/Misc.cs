@@ -62,13 +62,13 @@ namespace Android.Graphics
 
 namespace Android.Media
 {
-    /// <summary>No sound on this phone: a player starts and ends at once.</summary>
+    /// <summary>No sound on this phone: a player starts and ends at once; as on Android, its end
+    /// (Completion) is raised on the UI thread.</summary>
     public class MediaPlayer : Java.Lang.Object
     {
         public static MediaPlayer Create(Context context, int resid) => new MediaPlayer();
-        /// <summary>Raised when playback ends: the raw sounds are blank placeholders, so at once.</summary>
         public event EventHandler Completion;
-        public void Start() => Completion?.Invoke(this, EventArgs.Empty);
+        public void Start() => Handset.Phone.Current?.Post(() => Completion?.Invoke(this, EventArgs.Empty));
         public void Release() { }
     }
 }
