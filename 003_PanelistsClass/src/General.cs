@@ -493,6 +493,8 @@ namespace PanelistsClass
             }
             catch (WebException ex)
             {
+                if (ex.Response == null)
+                    throw;
                 using (var streamReader = new StreamReader(ex.Response.GetResponseStream()))
                 {
                     try

@@ -51,7 +51,8 @@ namespace PanelistsClass
     public class YourSurveys
     {
         /// <summary>
-        /// POSTs json to the given action path and returns the raw response text.
+        /// POSTs json to the given action path and returns the raw response text. An error status
+        /// throws with the server's error body.
         /// </summary>
         public static string JsonGetYourSurveys(string action,
 string json)
@@ -85,6 +86,7 @@ string json)
                     using (var responseStream = ex.Response.GetResponseStream())
                     {
                         string res = new StreamReader(responseStream, Encoding.GetEncoding("utf-8")).ReadToEnd();
+                        throw new ApplicationException(res);
                     }
                 }
                 return "";

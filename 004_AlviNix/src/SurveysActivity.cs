@@ -267,6 +267,7 @@ namespace AlviNix
                 else
                 {
                     refresher = FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.refresher);
+                    refresher.Refresh -= RefreshLayout_Refresh;
                     refresher.Refresh += RefreshLayout_Refresh;
 
                     progress = new ProgressDialog(this);
@@ -343,7 +344,7 @@ namespace AlviNix
             catch (Exception)
             {
                 LoadingSurveys = false;
-                this.RunOnUiThread(() => { ShowPopup(GetString(Resource.String.ErrorGettingSurveys), Resource.Drawable.warning); });
+                this.RunOnUiThread(() => { progress.Hide(); ShowPopup(GetString(Resource.String.ErrorGettingSurveys), Resource.Drawable.warning); });
             }
 
             LoadingSurveys = false;
@@ -401,6 +402,7 @@ namespace AlviNix
                         }
                     }
 
+                    listItems = RemoveAllNulls(listItems);
                     mList.surveysList = listItems;
                     mAdapter = new surveysAdapter(mList);
                     mAdapter.NotifyDataSetChanged();
@@ -545,7 +547,7 @@ namespace AlviNix
                         {
                             General.survey_current_id = 0;
                             Android.Net.Uri uri = Android.Net.Uri.Parse("mailto:" + General.user_email
-                             + "?subject=Mirodor Survey - Desktop" + "&body=Please Complete this Survey on your Desktop Computer. Link: " + listItems[e].mLink + " ");
+                             + "?subject=Mirodor Survey - Desktop" + "&body=Please Complete this Survey on your Desktop Computer. Link: " + Android.Net.Uri.Encode(listItems[e].mLink) + " ");
 
                             Intent intent = new Intent(Intent.ActionView, uri);
                             this.StartActivity(intent);
@@ -589,7 +591,7 @@ namespace AlviNix
                                     Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder(this);
                                     userInput = new EditText(this);
                                     Random random1 = new Random();
-                                    int choose = random1.Next(9);
+                                    int choose = random1.Next(sampleQuestions.Length);
                                     System.Console.WriteLine(choose);
                                     String selectString1 = sampleQuestions[choose];
                                     splitstring = selectString1.Split(':');
@@ -605,7 +607,7 @@ namespace AlviNix
                                     {
                                         var inputt = userInput.Text;
                                         
-                                        string testString = General.SampleReviewUrl + "q_id=" + splitstring[0] + "&text=" + inputt;
+                                        string testString = General.SampleReviewUrl + "q_id=" + splitstring[0] + "&text=" + Android.Net.Uri.Encode(inputt);
 
                                         Android.Util.Log.Info(TAG, "This is a SampleReviewUrl: " + testString);
 

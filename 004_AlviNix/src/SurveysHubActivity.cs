@@ -231,15 +231,15 @@ namespace AlviNix
                     {
 
 
-                        survey_current_id = listItems[e].mActionTaskID;
+                        survey_current_id = surveys[e].mActionTaskID;
                         SurveyStart = DateTime.Now;
 
                         PanelistsClass.General.survey_is_Cint = false;
 
-                        PanelistsClass.General.reward_amount = Convert.ToDouble(listItems[e].mAmount);
+                        PanelistsClass.General.reward_amount = Convert.ToDouble(surveys[e].mAmount);
                         PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Survey;
                         PanelistsClass.General.reward_text = GetString(Resource.String.txt_reward_text);
-                        Android.Net.Uri uri = Android.Net.Uri.Parse(listItems[e].mLink);
+                        Android.Net.Uri uri = Android.Net.Uri.Parse(surveys[e].mLink);
                         var intent = new Intent(Intent.ActionView, uri);
                         this.StartActivity(intent);
                     };
@@ -252,7 +252,7 @@ namespace AlviNix
             }
             catch (Exception)
             {
-                RunOnUiThread(() => { ShowPopup(GetString(Resource.String.str_panelhasalreadydone), Resource.Drawable.sad_face); });
+                RunOnUiThread(() => { progress.Hide(); ShowPopup(GetString(Resource.String.ErrorGettingSurveys), Resource.Drawable.sad_face); });
             }
         }
 

@@ -300,6 +300,7 @@ namespace AlviNix
                     return;
                 }
                 refresher = FindViewById<SwipeRefreshLayout>(Resource.Id.refresher);
+                refresher.Refresh -= RefreshLayout_Refresh;
                 refresher.Refresh += RefreshLayout_Refresh;
                 progress = new ProgressDialog(this);
                 progress.Indeterminate = true;
@@ -367,6 +368,7 @@ namespace AlviNix
                 LoadingSurveys = false;
                 RunOnUiThread(() =>
                 {
+                    progress.Hide();
                     ShowPopup(this.GetString(Resource.String.error_loading_surveys), Resource.Drawable.sad);
                 });
             }

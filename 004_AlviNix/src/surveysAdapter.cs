@@ -40,6 +40,7 @@ namespace AlviNix
                 if (mMySurvey[position] != null)
                 {
                     surveysViewHolder myholder = (surveysViewHolder)holder;
+                    holder.ItemView.Visibility = ViewStates.Visible;
                     myholder.Title.Text = mMySurvey[position].mTitle;
                     myholder.Description.Text = mMySurvey[position].mDescription;
                     myholder.StartDate.Text = mMySurvey[position].mStartDate.ToString();

@@ -60,6 +60,7 @@ namespace AlviNix.Tests
             Assert.Contains("row_title TextView \"Grocery shopping habits\"", list);
             Assert.Contains("row_title TextView \"Streaming services you use\"", list);
             Assert.DoesNotContain("Commuting in the UK", list);
+            Assert.Contains("myRecycleView RecyclerView [items 2]", list);   // no row kept for the other country's survey
             Assert.DoesNotContain("Holiday plans", list);
 
             Assert.Contains("open: https://api.mirodor.example/go/web/1?uid=2", Phone.Tap("myRecycleView#0"));
@@ -84,9 +85,10 @@ namespace AlviNix.Tests
             list = Settled(Phone.Select("spinner", "Shortest Time"));
             InOrder(list, "\"41002\"", "\"41001\"", "\"41003\"");
 
-            Assert.Contains("open: mailto:sam@example.com?subject=Mirodor Survey - Desktop&body=Please Complete this Survey on your Desktop Computer. Link: https://api.cint.com/go/cint/41002?panelist=700002",
+            Assert.Contains("open: mailto:sam@example.com?subject=Mirodor Survey - Desktop&body=Please Complete this Survey on your Desktop Computer. Link: https%3A%2F%2Fapi.cint.com%2Fgo%2Fcint%2F41002%3Fpanelist%3D700002 ",
                 Phone.Tap("myRecycleView#0"));
             Settled(Phone.Back());   // the list reloads, by cpi again
+            Assert.DoesNotContain("message \"", Phone.Swipe("refresher"));   // one reload, its dialog hidden
 
             Assert.Contains("open: https://api.cint.com/go/cint/41001?panelist=700002", TakeCintRow(1, Good));
             string congrats = Phone.Back();
@@ -141,6 +143,7 @@ namespace AlviNix.Tests
             Assert.Equal("2", Assert.Single(Server.Visits).User);
             list = Settled(Phone.Back());
             Assert.DoesNotContain("Household brands", list);
+            Assert.DoesNotContain("message \"", Phone.Swipe("refresher"));   // one reload, its dialog hidden
 
             Assert.Contains("open: mailto:sam@example.com?subject=Mirodor Survey - Desktop&body=Please Complete this Survey on your Desktop Computer. Link: https%3A%2F%2Fwww.your-surveys.com%2Fgo%2Fyoursurveys%2F88103",
                 Phone.Tap("youMattersList#0"));
