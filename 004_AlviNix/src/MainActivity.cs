@@ -281,7 +281,7 @@ namespace AlviNix
 					}
 
 					PendingIntent pendingIntent = PendingIntent.GetService(this, 0, myIntent, PendingIntentFlags.CancelCurrent);
-					aManager.SetInexactRepeating(AlarmType.ElapsedRealtime, AlarmManager.IntervalHalfHour, AlarmManager.IntervalDay, pendingIntent);
+					aManager.SetInexactRepeating(AlarmType.ElapsedRealtime, SystemClock.ElapsedRealtime() + AlarmManager.IntervalHalfHour, AlarmManager.IntervalDay, pendingIntent);
 				}
 			}
 			catch (Exception ex)

@@ -312,14 +312,14 @@ namespace Android.App
     {
         public const long IntervalHalfHour = 1800000, IntervalDay = 86400000;
         readonly Phone phone;
-        readonly Dictionary<string, Timer> alarms = new Dictionary<string, Timer>();
+        readonly Dictionary<string, Alarm> alarms = new Dictionary<string, Alarm>();
         internal AlarmManager(Phone phone) { this.phone = phone; }
 
         /// <summary>Fires at the time given on the ElapsedRealtime clock, then every interval.</summary>
         public void SetInexactRepeating(AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation)
         {
             var key = operation.Intent.Component + "/" + operation.RequestCode;
-            var timer = new Timer(_ => phone.Post(operation.Send), null, Math.Max(0, triggerAtMillis - Phone.ElapsedRealtime), intervalMillis);
+            var timer = new Alarm(phone, triggerAtMillis, intervalMillis, operation);
             lock (phone.Alarms)
             {
                 if (alarms.TryGetValue(key, out var old))
@@ -331,6 +331,32 @@ namespace Android.App
                 phone.Alarms.Add(timer);
             }
         }
+    }
+
+    /// <summary>One alarm: its PendingIntent fires when the phone's clock reaches its time, then
+    /// every interval.</summary>
+    sealed class Alarm : IDisposable
+    {
+        readonly Timer timer;
+        long at;
+
+        internal Alarm(Phone phone, long at, long interval, PendingIntent operation)
+        {
+            this.at = at;
+            timer = new Timer(_ =>
+            {
+                while (this.at <= Phone.ElapsedRealtime)
+                    this.at += interval;
+                Schedule();
+                phone.Post(operation.Send);
+            });
+            Schedule();
+        }
+
+        /// <summary>Sets the timer to the alarm's time on the phone's clock (at once if it has come).</summary>
+        internal void Schedule() => timer.Change(Math.Max(0, at - Phone.ElapsedRealtime), Timeout.Infinite);
+
+        public void Dispose() => timer.Dispose();
     }
 
     public enum NotificationImportance { Default = 3 }

@@ -23,8 +23,9 @@ namespace Handset
     {
         public static Phone Current { get; private set; }
         static readonly DateTime boot = DateTime.UtcNow - TimeSpan.FromHours(3);
+        static long passed;
         /// <summary>Milliseconds since the phone booted: it has been on for a few hours.</summary>
-        public static long ElapsedRealtime => (long)(DateTime.UtcNow - boot).TotalMilliseconds;
+        public static long ElapsedRealtime => (long)(DateTime.UtcNow - boot).TotalMilliseconds + Interlocked.Read(ref passed);
 
         readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         readonly Thread ui;
@@ -37,7 +38,7 @@ namespace Handset
         internal readonly List<Dialog> Dialogs = new List<Dialog>();
         internal readonly Dictionary<string, SharedPreferences> Prefs = new Dictionary<string, SharedPreferences>();
         internal readonly Dictionary<string, Java.Lang.Object> Services = new Dictionary<string, Java.Lang.Object>();
-        internal readonly List<Timer> Alarms = new List<Timer>();
+        internal readonly List<Alarm> Alarms = new List<Alarm>();
         internal int PendingLaunches;
         readonly HashSet<View> dirty = new HashSet<View>();
         internal readonly Res Res;
@@ -450,6 +451,15 @@ namespace Handset
             var baseline = PoolBusy();
             Thread.Sleep(TimeSpan.FromSeconds(seconds));
             return Output(baseline);
+        }
+
+        /// <summary>Moves the phone's clock on, as if it had been put down for that long: the alarms
+        /// whose time comes go off.</summary>
+        public void Pass(TimeSpan time)
+        {
+            Interlocked.Add(ref passed, (long)time.TotalMilliseconds);
+            lock (Alarms)
+                Alarms.ForEach(a => a.Schedule());
         }
 
         /// <summary>The screen as it is now (no waiting).</summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.Linq;
 using ApiBridge;
@@ -83,9 +84,10 @@ namespace AlviNix.Tests
             CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(language);
             try
             {
-                // The phone has been on for hours, past the alarm's first time: it goes off at once, then daily.
-                Assert.Contains("notification: MIRODOR: " + text, Dashboard());
-                Phone.Wait(1);
+                // The alarm goes off half an hour after the dashboard opens, then daily.
+                Assert.DoesNotContain("notification:", Dashboard());
+                Phone.Phone.Pass(TimeSpan.FromMinutes(30));
+                Assert.Contains("notification: MIRODOR: " + text, Phone.Wait(1));
                 Assert.Single(Phone.Events, e => e.StartsWith("notification:"));
             }
             finally
