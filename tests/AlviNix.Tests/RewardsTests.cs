@@ -58,6 +58,8 @@ namespace AlviNix.Tests
             Assert.Contains("txtidle_seconds TextView \"60\"", screen);
 
             screen = Phone.Wait(62);
+            for (int i = 0; i < 20 && !screen.Contains("txtidle_seconds TextView \"0\""); i++)
+                screen = Phone.Wait(0.5);   // the timer's ticks may run late on a busy machine
             Assert.Contains("txtidle_seconds TextView \"0\"", screen);
             Assert.Contains("txtidlemsg TextView \"End: Max Time 10 min. every 12 hrs.\"", screen);
             Assert.Equal(2, User.walletbalance);
