@@ -319,7 +319,7 @@ namespace Android.App
         public void SetInexactRepeating(AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation)
         {
             var key = operation.Intent.Component + "/" + operation.RequestCode;
-            var timer = new Alarm(phone, triggerAtMillis, intervalMillis, operation);
+            var alarm = new Alarm(phone, triggerAtMillis, intervalMillis, operation);
             lock (phone.Alarms)
             {
                 if (alarms.TryGetValue(key, out var old))
@@ -327,8 +327,8 @@ namespace Android.App
                     old.Dispose();
                     phone.Alarms.Remove(old);
                 }
-                alarms[key] = timer;
-                phone.Alarms.Add(timer);
+                alarms[key] = alarm;
+                phone.Alarms.Add(alarm);
             }
         }
     }
