@@ -1,5 +1,5 @@
 // Stands in for the Chartboost SDK types that the Chartboost binding and the app name but no binding
-// file holds (ChartboostDelegate, CBError, CBLogging). Built with 002_Com/JarBinding.csproj.
+// file holds (ChartboostDelegate, CBError, CBLogging). Built with Com/JarBinding.csproj.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,5 @@
 // Stands in for the Unity Ads SDK's main class (com.unity3d.ads.UnityAds), which the Unity binding
-// names but does not hold. Built with 005_ComUnity3d/UnitySdk.csproj.
+// names but does not hold. Built with ComUnity3d/UnitySdk.csproj.
 using System;
 using Android.App;
 
