@@ -123,7 +123,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Ads {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((object) p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onAdFinished_Ljava_lang_String_Lcom_unity3d_ads_UnityAds_FinishState_, __args);
 			// The Java string made for p0 is a local reference and is deleted after the call; an
 			// exception thrown by the call would skip this delete.

@@ -94,7 +94,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Ads {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_placementId);
 				// A null finish state is passed to Java as a null reference.
-				__args [1] = new JniArgumentValue ((object) withState == null ? IntPtr.Zero : ((global::Java.Lang.Object) withState).Handle);
+				__args [1] = new JniArgumentValue (withState == null ? IntPtr.Zero : ((global::Java.Lang.Object) withState).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onAdFinished.(Ljava/lang/String;Lcom/unity3d/ads/UnityAds$FinishState;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_placementId);

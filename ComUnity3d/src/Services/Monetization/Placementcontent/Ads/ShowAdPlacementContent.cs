@@ -83,7 +83,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Ads {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_placementId);
-				__args [1] = new JniArgumentValue ((object) finishState == null ? IntPtr.Zero : ((global::Java.Lang.Object) finishState).Handle);
+				__args [1] = new JniArgumentValue (finishState == null ? IntPtr.Zero : ((global::Java.Lang.Object) finishState).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("sendAdFinished.(Ljava/lang/String;Lcom/unity3d/ads/UnityAds$FinishState;)V", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_placementId);
@@ -110,7 +110,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Ads {
 		public virtual unsafe void Show (global::Android.App.Activity activity, global::Com.Unity3d.Services.Monetization.Placementcontent.Ads.IShowAdListener listener)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object) activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
 			__args [1] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("show.(Landroid/app/Activity;Lcom/unity3d/services/monetization/placementcontent/ads/IShowAdListener;)V", this, __args);
 			// Keeps the activity and listener peers from being collected while Java still uses
