@@ -227,7 +227,8 @@ namespace PanelistsClass
         public static string user_last_name = "";
         public static string user_telephone = "";
         /// <summary>
-        /// Set once, when General is first used, to that moment's local time.
+        /// Starts as the local time when General is first used; sign-in and the profile form set it to
+        /// the member's date of birth.
         /// </summary>
         public static DateTime user_dob = System.DateTime.Now;
         public static string user_gender = "";
@@ -442,14 +443,12 @@ namespace PanelistsClass
         {
             try
             {
-                IPDataIPINFO ipdata = new IPDataIPINFO();
                 using (var client = new WebClient())
                 {
                     string result = client.DownloadString("http://ip-api.com/json/");
                     if (result == null || result == "")
                         return null;
-                    ipdata = JsonConvert.DeserializeObject<IPDataIPINFO>(result);
-                    return ipdata;
+                    return JsonConvert.DeserializeObject<IPDataIPINFO>(result);
                 }
             }
             catch (Exception)
@@ -486,7 +485,7 @@ namespace PanelistsClass
             }
             try
             {
-                using (var streamReader = new StreamReader(((HttpWebResponse)request.GetResponse()).GetResponseStream()))
+                using (var streamReader = new StreamReader(request.GetResponse().GetResponseStream()))
                 {
                     return streamReader.ReadToEnd();
                 }
