@@ -38,9 +38,6 @@ namespace AlviNix
 
                         URI = PanelistsClass.General.APIaddress + "/user/" + PanelistsClass.General.user_id;
 
-                        var ju = new ApiBridge.JsonUser();
-                        var jsonTextFieldsget = Newtonsoft.Json.JsonConvert.SerializeObject(ju);
-
                         userObj = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUser>(ApiBridge.GeneralModule.jsonGET(URI));
 
                         if (userObj == null) { userObj = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUser>(ApiBridge.GeneralModule.jsonGET(URI)); }

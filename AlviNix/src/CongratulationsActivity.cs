@@ -109,15 +109,13 @@ namespace AlviNix
                 try
                 {
                     //Add tokens to user's wallet in DB
-                    var onject = General.APIaddress + "/user/" + General.user_id;
-                    var api_answer2 = new ApiBridge.JsonUser();
-                    var api_answer3 = Newtonsoft.Json.JsonConvert.SerializeObject(api_answer2);
-                    var api_answer = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUser>(ApiBridge.GeneralModule.jsonGET(onject, false));
+                    var url = General.APIaddress + "/user/" + General.user_id;
+                    var user = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUser>(ApiBridge.GeneralModule.jsonGET(url, false));
 
-                    api_answer.walletbalance = api_answer.walletbalance + System.Convert.ToDecimal(General.reward_amount);
-                    General.user_wallet_balance = api_answer.walletbalance;
-                    var api_answer4 = Newtonsoft.Json.JsonConvert.SerializeObject(api_answer);
-                    var api_answer5 = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUser>(ApiBridge.GeneralModule.jsonPUT(onject, api_answer4, false));
+                    user.walletbalance = user.walletbalance + System.Convert.ToDecimal(General.reward_amount);
+                    General.user_wallet_balance = user.walletbalance;
+                    var content = Newtonsoft.Json.JsonConvert.SerializeObject(user);
+                    var user_edit = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUser>(ApiBridge.GeneralModule.jsonPUT(url, content, false));
 
                     //Add rewards in db
                     var rew = new ApiBridge.JsonUserReward();
@@ -126,8 +124,8 @@ namespace AlviNix
                     rew.rewardtype = System.Convert.ToInt16(General.reward_type);
                     string reward = Newtonsoft.Json.JsonConvert.SerializeObject(rew);
 
-                    onject = General.APIaddress + "/userRewards";
-                    var api_answer7 = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUserReward>(ApiBridge.GeneralModule.jsonPOST(onject, reward, false));
+                    url = General.APIaddress + "/userRewards";
+                    var userReward = Newtonsoft.Json.JsonConvert.DeserializeObject<ApiBridge.JsonUserReward>(ApiBridge.GeneralModule.jsonPOST(url, reward, false));
 
 
                     if (General.reward_amount > 0)

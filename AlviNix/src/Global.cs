@@ -111,8 +111,6 @@ namespace AlviNix
 
                 }
 
-                var urList = new JsonUserReward();
-
                 var userreward = JsonConvert.DeserializeObject<List<JsonUserReward>>(jsonGET(APIaddress + "/userRewards/values/" + PanelistsClass.General.user_id, false));
                 var reward = userreward.Where(c => Convert.ToDateTime(c.created) > LastPayment).Sum(o => o.reward);
 

@@ -82,8 +82,7 @@ namespace AlviNix
 
             try
             {
-                var jUser = new JsonUser();
-                jUser = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(General.APIaddress + "/user/" + General.user_id.ToString(), false));
+                var jUser = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(General.APIaddress + "/user/" + General.user_id.ToString(), false));
                 General.user_wallet_balance = jUser.walletbalance;
                 txtidleWalletBalance.Text = Convert.ToDouble(General.user_wallet_balance.ToString()).ToString();
 
@@ -121,8 +120,7 @@ namespace AlviNix
             //Read total rewards in month from API
             bool allow_reward = true;
             int total_rew_month = 0;
-            var _jsonUserReward = new JsonUserReward();
-            var _json = GeneralModule.jsonGET(General.APIaddress + "/userRewards/" + General.user_id.ToString() + "/6", false);
+            var _json = GeneralModule.jsonGET(General.APIaddress + "/userRewards/" + General.user_id.ToString() + "/" + (int)General.RewardType.Idle, false);
             if (_json != "")
             {
                 var response = JsonConvert.DeserializeObject<List<JsonUserReward>>(_json);
@@ -208,8 +206,6 @@ namespace AlviNix
                     General.reward_amount = 2;
                     JsonUser jUser;
                     var url = General.APIaddress + "/user/" + General.user_id.ToString();
-                    var aux = new JsonUser();
-                    var _jsonUser = JsonConvert.SerializeObject(aux);
                     jUser = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(url, false));
                     if (jUser == null)
                     {

@@ -134,8 +134,6 @@ namespace AlviNix
             if (General.user_id != 0)
             {
                 var url = General.APIaddress + "/user/" + General.user_id.ToString();
-                var resultUser = new JsonUser();
-                var myContent = JsonConvert.SerializeObject(resultUser);
                 var result = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(url, false));
 
                 result.walletbalance = result.walletbalance + Convert.ToDecimal(General.reward_amount);
@@ -144,12 +142,12 @@ namespace AlviNix
                 var myContentPut = JsonConvert.SerializeObject(result);
                 var resultDoPut = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonPUT(url, myContentPut, false));
 
-                JsonUserReward validate_user = new JsonUserReward();
-                validate_user.userid = General.user_id;
-                validate_user.reward = Convert.ToInt16(General.reward_amount);
-                validate_user.rewardtype = Convert.ToInt16(General.reward_type);
+                JsonUserReward userReward = new JsonUserReward();
+                userReward.userid = General.user_id;
+                userReward.reward = Convert.ToInt16(General.reward_amount);
+                userReward.rewardtype = Convert.ToInt16(General.reward_type);
 
-                var myContentPost = JsonConvert.SerializeObject(validate_user);
+                var myContentPost = JsonConvert.SerializeObject(userReward);
 
                 url = General.APIaddress + "/userRewards";
 

@@ -94,7 +94,7 @@ namespace AlviNix
 
 				PanelistsClass.General.reward_amount = 1;
 				PanelistsClass.General.reward_text = "Here is 1 QT just for trying";
-				PanelistsClass.General.reward_type = (PanelistsClass.General.RewardType)20;
+				PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Pollfish;
 
 				Intent intent = new Intent(this, typeof(CongratulationsActivity));
 				intent.SetFlags(ActivityFlags.ClearTop | ActivityFlags.NewTask);
@@ -192,7 +192,7 @@ namespace AlviNix
 			drawer.AddDrawerListener(toggle);
 			toggle.SyncState();
 
-			NavigationView navigationView = (NavigationView)FindViewById<NavigationView>(Resource.Id.nav_view);
+			NavigationView navigationView = FindViewById<NavigationView>(Resource.Id.nav_view);
 			navigationView.SetNavigationItemSelectedListener(this);
 
 			this.CurrentDatetime = General.GetDateTime();
@@ -225,18 +225,18 @@ namespace AlviNix
 		{
 			AdManager.Init(this);
 
-			var GPSCountryCode = "";
+			var countryCode = "";
 			try
 			{
 
-				GPSCountryCode = RegionInfo.CurrentRegion.TwoLetterISORegionName;
+				countryCode = RegionInfo.CurrentRegion.TwoLetterISORegionName;
 
 				var ResultIPDataIPINFO = General.GetPublicIpAddress();
 				if (ResultIPDataIPINFO != null)
 				{
 					if (General.user_id != 0)
 					{
-						GPSCountryCode = ResultIPDataIPINFO.countryCode;
+						countryCode = ResultIPDataIPINFO.countryCode;
 
 						//user ip update
 
@@ -252,8 +252,7 @@ namespace AlviNix
 						string jiuserip = JsonConvert.SerializeObject(juserip);
 
 						string luserip = General.APIaddress + "/userIp";
-						ApiBridge.JsonUserIp rjuserip = new ApiBridge.JsonUserIp();
-						rjuserip = JsonConvert.DeserializeObject<ApiBridge.JsonUserIp>(ApiBridge.GeneralModule.jsonPOST(luserip, jiuserip));
+						ApiBridge.JsonUserIp rjuserip = JsonConvert.DeserializeObject<ApiBridge.JsonUserIp>(ApiBridge.GeneralModule.jsonPOST(luserip, jiuserip));
 					}
 				}
 
@@ -261,7 +260,7 @@ namespace AlviNix
 			catch (Exception ex) { }
 
 
-			int hasCoarsePermission = ContextCompat.CheckSelfPermission(this, Manifest.Permission.AccessFineLocation);
+			int hasFinePermission = ContextCompat.CheckSelfPermission(this, Manifest.Permission.AccessFineLocation);
 
 			try
 			{
@@ -386,46 +385,45 @@ namespace AlviNix
 					{
 						this.progress.Show();
 						//Qt per day
-						var app8checkin = true;
-						int iTotalTranscend = 0;
-						var jUserRewardTranscend = new ApiBridge.JsonUserReward();
-						var resultTranscend = ApiBridge.GeneralModule.jsonGET(General.APIaddress + "/userRewards/" + General.user_id.ToString() + "/" + "5");
-						if (resultTranscend != "")
+						var allowReward = true;
+						int iTotalCheckin = 0;
+						var resultCheckin = ApiBridge.GeneralModule.jsonGET(General.APIaddress + "/userRewards/" + General.user_id.ToString() + "/" + (int)General.RewardType.Checkin);
+						if (resultCheckin != "")
 						{
-							var resultListTranscend = JsonConvert.DeserializeObject<List<ApiBridge.JsonUserReward>>(resultTranscend.ToString());
-							resultListTranscend = resultListTranscend.OrderByDescending(o => o.created).ToList();
+							var resultListCheckin = JsonConvert.DeserializeObject<List<ApiBridge.JsonUserReward>>(resultCheckin.ToString());
+							resultListCheckin = resultListCheckin.OrderByDescending(o => o.created).ToList();
 
-							if (resultListTranscend != null && resultListTranscend.Count > 0)
+							if (resultListCheckin != null && resultListCheckin.Count > 0)
 							{
-								DateTime dttmpTransCeed = Convert.ToDateTime(resultListTranscend[0].created);
-								span = CurrentDatetime - dttmpTransCeed;
+								DateTime dttmpCheckin = Convert.ToDateTime(resultListCheckin[0].created);
+								span = CurrentDatetime - dttmpCheckin;
 
 								if (span.TotalHours < 24)
 								{
-									General.reward_lastdatetime_checkin = dttmpTransCeed;
+									General.reward_lastdatetime_checkin = dttmpCheckin;
 									Global.SetValue("reward_lastdatetime_checkin", General.reward_lastdatetime_checkin.ToString());
-									app8checkin = false;
+									allowReward = false;
 								}
 
-								var looplistTransCeed = resultListTranscend.Where(o => (Convert.ToDateTime(o.created)).Month == DateTime.Now.Month
+								var looplistCheckin = resultListCheckin.Where(o => (Convert.ToDateTime(o.created)).Month == DateTime.Now.Month
 									 && (Convert.ToDateTime(o.created)).Year == DateTime.Now.Year).ToList();
 
-								iTotalTranscend = looplistTransCeed.Sum(x => x.reward);
+								iTotalCheckin = looplistCheckin.Sum(x => x.reward);
 
-								if (iTotalTranscend > 180)
+								if (iTotalCheckin > 180)
 								{
-									app8checkin = false;
+									allowReward = false;
 								}
 							}
 						}
 						else
 						{
-							app8checkin = true;
+							allowReward = true;
 						}
 
 
 
-						if (app8checkin == true)
+						if (allowReward == true)
 						{
 							this.progress.Hide();
 							General.reward_lastdatetime_checkin = CurrentDatetime;
@@ -433,7 +431,7 @@ namespace AlviNix
 
 							PanelistsClass.General.reward_amount = 10;
 							PanelistsClass.General.reward_text = GetString(Resource.String.lblCheckinDayMessage);
-							PanelistsClass.General.reward_type = (PanelistsClass.General.RewardType)5;
+							PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Checkin;
 
 							Intent intent = new Intent(this.activity, typeof(CongratulationsActivity));
 							intent.SetFlags(ActivityFlags.ClearTop | ActivityFlags.NewTask);
@@ -444,7 +442,7 @@ namespace AlviNix
 						{
 							this.progress.Hide();
 
-							if (iTotalTranscend > 180)
+							if (iTotalCheckin > 180)
 							{
 								ShowPopup(GetString(Resource.String.lblCheckinNoAvailableSpecial), Resource.Drawable.calendar_check, tint: true);
 							}
@@ -476,7 +474,7 @@ namespace AlviNix
 			};
 
 			var main_amazonCheck = FindViewById<LinearLayout>(Resource.Id.main_amazonCheck);
-			if ((GPSCountryCode != "US" && GPSCountryCode != "IN"))
+			if ((countryCode != "US" && countryCode != "IN"))
 			{
 				main_amazonCheck.Visibility = ViewStates.Gone;
 			}
@@ -497,8 +495,7 @@ namespace AlviNix
 					var appevent = true;
 					int iTotalAmazon = 0;
 					//Qt to reward max 100 per month
-					var AppReward = new ApiBridge.JsonUserReward();
-					var resultReward = ApiBridge.GeneralModule.jsonGET(General.APIaddress + "/userRewards/" + General.user_id.ToString() + "/" + "7");
+					var resultReward = ApiBridge.GeneralModule.jsonGET(General.APIaddress + "/userRewards/" + General.user_id.ToString() + "/" + (int)General.RewardType.Link);
 					if (resultReward != "")
 					{
 						var resultList = JsonConvert.DeserializeObject<List<ApiBridge.JsonUserReward>>(resultReward.ToString());
@@ -533,16 +530,16 @@ namespace AlviNix
 						Global.SetValue("reward_lastdatetime_amazon", General.reward_lastdatetime_amazon.ToString());
 
 						PanelistsClass.General.reward_amount = 5;
-						PanelistsClass.General.reward_type = (PanelistsClass.General.RewardType)7;
+						PanelistsClass.General.reward_type = PanelistsClass.General.RewardType.Link;
 						PanelistsClass.General.reward_text = GetString(Resource.String.lblCheckinDayMessage);
 
 						var uri = Android.Net.Uri.Parse("https://www.amazon.com/b?_encoding=UTF8&tag=YOUR_AFFILIATE_TAG&linkCode=ur2&linkId=YOUR_LINK_ID&camp=1789&creative=9325&node=172282");
 						
-						if (GPSCountryCode == "IN")
+						if (countryCode == "IN")
 						{
 							uri = Android.Net.Uri.Parse("https://www.amazon.in/b?_encoding=UTF8&tag=YOUR_AFFILIATE_TAG_IN&linkCode=ur2&linkId=YOUR_LINK_ID&camp=3638&creative=24630&node=3561110031");
 						}
-						else if (GPSCountryCode == "US")
+						else if (countryCode == "US")
 						{
 							if (General.user_gender == "F")
 							{
@@ -660,10 +657,9 @@ namespace AlviNix
 					return;
 				}
 
-				var app8checkin = true;
+				var allowReward = true;
 				//Qt to reward max 200 per month
-				var AppReward = new ApiBridge.JsonUserReward();
-				var resultReward = ApiBridge.GeneralModule.jsonGET(General.APIaddress + "/userRewards/" + General.user_id.ToString() + "/" + "4");
+				var resultReward = ApiBridge.GeneralModule.jsonGET(General.APIaddress + "/userRewards/" + General.user_id.ToString() + "/" + (int)General.RewardType.Ads);
 				if (resultReward != "")
 				{
 					var resultList = JsonConvert.DeserializeObject<List<ApiBridge.JsonUserReward>>(resultReward.ToString());
@@ -672,20 +668,20 @@ namespace AlviNix
 					var looplist = resultList.Where(o => (Convert.ToDateTime(o.created)).Month == DateTime.Now.Month
 						 && (Convert.ToDateTime(o.created)).Year == DateTime.Now.Year).ToList();
 
-					int iTotaliTracki = looplist.Sum(x => x.reward);
-					if (iTotaliTracki > 200)
+					int iTotalAds = looplist.Sum(x => x.reward);
+					if (iTotalAds > 200)
 					{
 						ShowPopup(GetString(Resource.String.lblCheckinNoAvailableSpecial), Resource.Drawable.calendar_check, tint: true);
-						app8checkin = false;
+						allowReward = false;
 
 					}
 					else
 					{
-						app8checkin = true;
+						allowReward = true;
 					}
 				}
 
-				if (app8checkin == true)
+				if (allowReward == true)
 				{
 					Intent intent = new Intent(this, typeof(VideoRewardActivity));
 					intent.SetFlags(ActivityFlags.ClearTop | ActivityFlags.NewTask);
@@ -737,14 +733,11 @@ namespace AlviNix
 				FirebaseMessaging.Instance.SubscribeToTopic(FIREBASE_CHANNEL_ID);
 
 				var RestApiPUTUserFirebase = General.APIaddress + "/user/" + General.user_id.ToString();
-				var JsonClassUserPUTFirebase = new ApiBridge.JsonUser();
-				var JsonUserFirebase = JsonConvert.SerializeObject(JsonClassUserPUTFirebase);
-
 				//get server user first before we put save firebase ID
 				var ResultJsonFireBase = JsonConvert.DeserializeObject<ApiBridge.JsonUser>(ApiBridge.GeneralModule.jsonGET(RestApiPUTUserFirebase));
 
 				ResultJsonFireBase.firebasetoken = FirebaseInstanceId.Instance.Token;
-				JsonUserFirebase = JsonConvert.SerializeObject(ResultJsonFireBase);
+				var JsonUserFirebase = JsonConvert.SerializeObject(ResultJsonFireBase);
 
 				var resultFireBase = JsonConvert.DeserializeObject<ApiBridge.JsonUser>(ApiBridge.GeneralModule.jsonPUT(RestApiPUTUserFirebase, JsonUserFirebase));
 			}
@@ -797,9 +790,9 @@ namespace AlviNix
 
 			RunOnUiThread(() =>
 			{
-				var polfishparamurdid = new PollFish.ParamsBuilder("YOUR_POLLFISH_API_KEY").ReleaseMode(true).CustomMode(true).RequestUUID(General.user_id.ToString()).Build();
+				var pollfishParams = new PollFish.ParamsBuilder("YOUR_POLLFISH_API_KEY").ReleaseMode(true).CustomMode(true).RequestUUID(General.user_id.ToString()).Build();
 
-				PollFish.InitWith(this, polfishparamurdid);
+				PollFish.InitWith(this, pollfishParams);
 				PollFish.Hide();
 				this.PollFishTries = 0;
 			});
@@ -1062,8 +1055,6 @@ namespace AlviNix
 			var main_surveys = FindViewById<LinearLayout>(Resource.Id.main_surveys);
 			try
 			{
-				ApiBridge.JsonWebSurveys js = new ApiBridge.JsonWebSurveys();
-				var jc = JsonConvert.SerializeObject(js);
 				var resultWebSurveys = JsonConvert.DeserializeObject<List<ApiBridge.JsonWebSurveys>>(ApiBridge.GeneralModule.jsonGET(General.APIaddress + "/websurveys/" + General.user_id.ToString()));
 
 				var SurveysAvailableMirodor = false;
@@ -1154,9 +1145,9 @@ namespace AlviNix
 		public void ShowPopup(String tmpText, int image, Boolean tint = true)
 		{
 			var viewPopupIdle = LayoutInflater.Inflate(Resource.Layout.popup, null);
-			var builder = new Android.App.AlertDialog.Builder(this).Create();
-			builder.SetView(viewPopupIdle);
-			builder.SetCanceledOnTouchOutside(false);
+			var dialog = new Android.App.AlertDialog.Builder(this).Create();
+			dialog.SetView(viewPopupIdle);
+			dialog.SetCanceledOnTouchOutside(false);
 
 			var iconPopupIdle = viewPopupIdle.FindViewById<ImageView>(Resource.Id.image_popup);
 			iconPopupIdle.SetImageResource(image);
@@ -1171,10 +1162,10 @@ namespace AlviNix
 			var popup_btnok = viewPopupIdle.FindViewById<Button>(Resource.Id.popup_ok);
 			popup_btnok.Click += delegate
 			{
-				builder.Dismiss();
+				dialog.Dismiss();
 			};
 
-			builder.Show();
+			dialog.Show();
 
 			var animation = new ScaleAnimation(0.0f, 1.0f, 0.0f, 1.0f, Dimension.RelativeToSelf, 0.5f, Dimension.RelativeToSelf, 0.5f);
 			animation.Duration = 500;

@@ -309,10 +309,8 @@ namespace AlviNix
             try
             {
                 string url = General.APIaddress + "/user/" + General.user_id.ToString();
-                var user = new JsonUser();
-                var myContent = Newtonsoft.Json.JsonConvert.SerializeObject(user);
                 string result = GeneralModule.jsonGET(url);
-                user = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonUser>(result);
+                var user = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonUser>(result);
                 General.user_points = user.points;
                 General.user_wallet_balance = user.walletbalance;
 

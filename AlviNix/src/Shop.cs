@@ -55,8 +55,7 @@ namespace AlviNix
 
             View row = view;
             Task.Run(async () => {
-                    Android.Graphics.Bitmap image = await GetImageBitmapFromUrl(item.Image, row);
-                    imageBitmap = image;
+                    imageBitmap = await GetImageBitmapFromUrl(item.Image, row);
                 });
 
             return view;
@@ -229,10 +228,8 @@ namespace AlviNix
                     try
                     {
                         string url = General.APIaddress + "/user/" + General.user_id.ToString();
-                        var user = new JsonUser();
-                        var myContent = Newtonsoft.Json.JsonConvert.SerializeObject(user);
                         string result = GeneralModule.jsonGET(url);
-                        user = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonUser>(result);
+                        var user = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonUser>(result);
                         if (user == null)
                         {
                             user = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(url));
