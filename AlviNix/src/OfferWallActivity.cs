@@ -12,7 +12,7 @@ using PanelistsClass;
 using System.Threading.Tasks;
 using Android.Widget;
 using Xamarin.Essentials;
-using Google.Ads.Identifier;
+using Android.Gms.Ads.Identifier;
 
 namespace AlviNix
 {

@@ -22,11 +22,10 @@ namespace Android.Gms.Common.Apis
     public abstract class GoogleApiClient : Java.Lang.Object { }
 }
 
-// Namespaces the app names in a `using` and takes nothing from.
+// A namespace the app names in a `using` and takes nothing from.
 namespace Android.Gms.Ads { internal static class Placeholder { } }
-namespace Android.Gms.Ads.Identifier { internal static class Placeholder { } }
 
-namespace Google.Ads.Identifier
+namespace Android.Gms.Ads.Identifier
 {
     public static class AdvertisingIdClient
     {

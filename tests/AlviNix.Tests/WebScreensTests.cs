@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using ApiBridge;
-using Google.Ads.Identifier;
+using Android.Gms.Ads.Identifier;
 using PanelistsClass;
 using Xunit;
 
