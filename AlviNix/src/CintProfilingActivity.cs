@@ -123,10 +123,10 @@ namespace AlviNix
                 bool surveyAvailable = false;
                 int category = 0, question = 0;
 
-                foreach(var catgeory in General.survey_cint_profiling.Sss)
+                foreach(var surveyCategory in General.survey_cint_profiling.Sss)
                 {
                     question = 0;
-                    foreach (var variable in catgeory.Survey.Record.Variable)
+                    foreach (var variable in surveyCategory.Survey.Record.Variable)
                     {
                         if(!answered(Convert.ToInt32(variable.Ident)) && !surveyAvailable && variable.Type == "single")
                         {
@@ -195,9 +195,6 @@ namespace AlviNix
 
                                             questionAction = General.APIaddress + "/user/" + General.user_id.ToString();
 
-                                            var values = new JsonUser();
-                                            var myContent = JsonConvert.SerializeObject(values);
-
                                             var resultUser = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(questionAction, false));
 
                                             if (resultUser == null)
@@ -221,7 +218,7 @@ namespace AlviNix
                                             new_user_reward.reward = Convert.ToInt16(General.reward_amount);
                                             new_user_reward.rewardtype = Convert.ToInt16(General.RewardType.Profiling);
 
-                                            myContent = JsonConvert.SerializeObject(new_user_reward);
+                                            var myContent = JsonConvert.SerializeObject(new_user_reward);
 
                                             questionAction = General.APIaddress + "/userRewards";
 

@@ -23,7 +23,7 @@ namespace AlviNix
     {
         public MySurvey[] surveysList { get; set; }
 
-        public int numMyOrders
+        public int numSurveys
         {
             get { return surveysList.Length; }
         }

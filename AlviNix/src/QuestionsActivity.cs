@@ -80,11 +80,11 @@ namespace AlviNix
                 // already holds its inputs.
                 AddQuestionToLayout(resultSurvey, CurrentQuestion);
 
-                Button btn_SaveAddress = FindViewById<Button>(Resource.Id.ButtonNext);
-                btn_SaveAddress.SetText("Next", TextView.BufferType.Normal);
+                Button btn_next = FindViewById<Button>(Resource.Id.ButtonNext);
+                btn_next.SetText("Next", TextView.BufferType.Normal);
                 // The handler closes over resultSurvey, so every step reuses the survey fetched
                 // once here.
-                btn_SaveAddress.Click += (a, c) =>
+                btn_next.Click += (a, c) =>
                 {
                     var v = (Android.Views.InputMethods.InputMethodManager)GetSystemService(InputMethodService);
                     if (CurrentFocus != null)
@@ -201,7 +201,7 @@ namespace AlviNix
                 LinearLayout Container = FindViewById<LinearLayout>(Resource.Id.Container);
                 // Meant to move the Next button into the container after the first question's
                 // inputs; the button already has its parent in the layout, so this throws.
-                Container.AddView(btn_SaveAddress);
+                Container.AddView(btn_next);
             }
             catch (Java.Lang.IllegalStateException)
             {

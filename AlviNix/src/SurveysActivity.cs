@@ -61,7 +61,7 @@ namespace AlviNix
             General.survey_current_id = 0;
 
             mRecycleView = FindViewById<RecyclerView>(Resource.Id.myRecycleView);
-            mLayoutManager = new LinearLayoutManager(context, (int)Android.Widget.Orientation.Vertical, false);
+            mLayoutManager = new LinearLayoutManager(context, LinearLayoutManager.Vertical, false);
             mRecycleView.SetLayoutManager(mLayoutManager);
 
             Spinner spinner = FindViewById<Spinner>(Resource.Id.spinner);
@@ -77,7 +77,7 @@ namespace AlviNix
             {           
                 Spinner spinner = (Spinner)sender;               
                 progress.Show();
-                var result = Task.Run(() => LoadSurveys(spinner.GetItemAtPosition(e.Position).ToString()));             
+                Task.Run(() => LoadSurveys(spinner.GetItemAtPosition(e.Position).ToString()));             
             }
         }
 
@@ -108,7 +108,7 @@ namespace AlviNix
 
                         Global.SetValue("CINTLastEventId", General.CINTLastEventId.ToString());
 
-                        List<JsonCintEvents> jCE = new List<JsonCintEvents>();
+                        List<JsonCintEvents> jCEComplete = new List<JsonCintEvents>();
                         List<JsonCintEvents> jCEQuotaFull = new List<JsonCintEvents>();
                         List<JsonCintEvents> jCEFraudulent = new List<JsonCintEvents>();
                         foreach (var item in resultEventsAll)
@@ -122,7 +122,7 @@ namespace AlviNix
                                         var resultRespondents = JsonConvert.DeserializeObject<JsonCintPanelRespondent>(General.jsonCintGETPanel("/respondents/" + item.content.respondent_status.respondent_guid, "application/json", "GET", ""));
                                         if (resultRespondents.panel_respondent.project_id == General.survey_current_id)
                                         {
-                                            jCE.Add(item);
+                                            jCEComplete.Add(item);
                                         }
                                     }
                                     else if (item.content.respondent_status.new_status == "QuotaFull" || item.content.respondent_status.new_status == "QualityTerminate" || item.content.respondent_status.new_status == "EarlyScreenout" || item.content.respondent_status.new_status == "SurveyClosed")
@@ -150,7 +150,7 @@ namespace AlviNix
                         }
 
                         refresher.Refreshing = false;
-                        if (jCE.Count > 0)
+                        if (jCEComplete.Count > 0)
                         {
                             var wSurveyUser = new JsonWebSurveysUsers();
                             wSurveyUser.userid = General.user_id;
@@ -280,7 +280,7 @@ namespace AlviNix
                     // Marked before the load starts, so the spinner's first selection doesn't
                     // start a second load beside it.
                     LoadingSurveys = true;
-                    var result = Task.Run(() => LoadSurveys());
+                    Task.Run(() => LoadSurveys());
                 }
             }
         }
@@ -454,7 +454,7 @@ namespace AlviNix
         {
             this.RunOnUiThread(() =>
             {
-                var result = Task.Run(() => LoadSurveys());
+                Task.Run(() => LoadSurveys());
             });
         }
 
@@ -472,7 +472,7 @@ namespace AlviNix
             {
                 surveys mList = new surveys();
                 listItems = new MySurvey[resultSurveyOpportunitiesOrder.Count];
-                int cntsrvies = 0;
+                int surveyCount = 0;
                 Random random = new Random();
                 var upperval = resultSurveyOpportunitiesOrder.Count;
                 if (upperval > 20)
@@ -484,7 +484,7 @@ namespace AlviNix
                     bool foundCountry = true;
                     if (foundCountry)
                     {
-                        cntsrvies = cntsrvies + 1;
+                        surveyCount = surveyCount + 1;
                         listItems[i] = new MySurvey();
                         listItems[i].mActionTaskID = resultSurveyOpportunitiesOrder[i].project_id;
                         listItems[i].mTitle = "MOBILE";
@@ -533,7 +533,7 @@ namespace AlviNix
                         listItems[i].mLink = resultSurveyOpportunitiesOrder[i].links[0].href;
                     }
                 }
-                if (cntsrvies > 0)
+                if (surveyCount > 0)
                 {
                     mList.surveysList = RemoveAllNulls(listItems);
                     mAdapter = new surveysAdapter(mList);
@@ -554,12 +554,12 @@ namespace AlviNix
                         }
                         else
                         {
-                            string testStringUT = General.SampleSearchUrl + listItems[e].mActionTaskID;
+                            string searchUrl = General.SampleSearchUrl + listItems[e].mActionTaskID;
 
-                            Android.Util.Log.Info(TAG, "This is a SampleSearchUrl: " + testStringUT);
+                            Android.Util.Log.Info(TAG, "This is a SampleSearchUrl: " + searchUrl);
 
                             SampleChainReview resultfailReason;
-                            resultfailReason = JsonConvert.DeserializeObject<SampleChainReview>(General.jsonSReviewPanel(testStringUT, "application/json", "GET", ""));
+                            resultfailReason = JsonConvert.DeserializeObject<SampleChainReview>(General.jsonSReviewPanel(searchUrl, "application/json", "GET", ""));
 
                             if (resultfailReason.Surveys[0].country_mismatch == 0 && resultfailReason.Respondent.threat_potential == "low")
                             {
@@ -580,11 +580,11 @@ namespace AlviNix
                                     }
                                 }
 
-                                string testStringUT1 = General.SampleActivityUrl + "1";
-                                Android.Util.Log.Info(TAG, "This is a SampleActivityUrl: " + testStringUT1);
+                                string activityUrl = General.SampleActivityUrl + "1";
+                                Android.Util.Log.Info(TAG, "This is a SampleActivityUrl: " + activityUrl);
 
                                 SampleChainActivity resultfActivity;
-                                resultfActivity = JsonConvert.DeserializeObject<SampleChainActivity>(General.jsonSReviewPanel(testStringUT1, "application/json", "GET", ""));
+                                resultfActivity = JsonConvert.DeserializeObject<SampleChainActivity>(General.jsonSReviewPanel(activityUrl, "application/json", "GET", ""));
 
                                 if (resultfActivity != null)
                                 {
@@ -607,12 +607,12 @@ namespace AlviNix
                                     {
                                         var inputt = userInput.Text;
                                         
-                                        string testString = General.SampleReviewUrl + "q_id=" + splitstring[0] + "&text=" + Android.Net.Uri.Encode(inputt);
+                                        string reviewUrl = General.SampleReviewUrl + "q_id=" + splitstring[0] + "&text=" + Android.Net.Uri.Encode(inputt);
 
-                                        Android.Util.Log.Info(TAG, "This is a SampleReviewUrl: " + testString);
+                                        Android.Util.Log.Info(TAG, "This is a SampleReviewUrl: " + reviewUrl);
 
                                         SampleChainSReview resultf;
-                                        resultf = JsonConvert.DeserializeObject<SampleChainSReview>(General.jsonSReviewPanel(testString, "application/json", "GET", ""));
+                                        resultf = JsonConvert.DeserializeObject<SampleChainSReview>(General.jsonSReviewPanel(reviewUrl, "application/json", "GET", ""));
 
                                         if (resultf != null)
                                         {

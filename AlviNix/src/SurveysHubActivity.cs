@@ -210,9 +210,9 @@ namespace AlviNix
 
 
 
-                        var test = Encrypt(user_id + listItems[i].mActionTaskID + (Convert.ToInt32(reward)));
+                        var hashString = Encrypt(user_id + listItems[i].mActionTaskID + (Convert.ToInt32(reward)));
 
-                        listItems[i].mLink = mydata[i].LiveLink.Replace("[#scid#]", test).Replace("[#scid2#]", General.user_id + "").Replace("[#scid3#]", listItems[i].mActionTaskID + "," + (Convert.ToInt32(reward))) + "&age=" + (DateTime.Now.Year - General.user_dob.Year) + "&zipcode=" + General.user_zip + "&gender=" + General.user_gender;
+                        listItems[i].mLink = mydata[i].LiveLink.Replace("[#scid#]", hashString).Replace("[#scid2#]", General.user_id + "").Replace("[#scid3#]", listItems[i].mActionTaskID + "," + (Convert.ToInt32(reward))) + "&age=" + (DateTime.Now.Year - General.user_dob.Year) + "&zipcode=" + General.user_zip + "&gender=" + General.user_gender;
 
 
                     }
@@ -391,11 +391,11 @@ namespace AlviNix
         {
             var rootView = this.LayoutInflater.Inflate(Resource.Layout.com_popup, null);
 
-            AlertDialog builder = new AlertDialog.Builder(this).Create();
+            AlertDialog dialog = new AlertDialog.Builder(this).Create();
 
 
-            builder.SetView(rootView);
-            builder.SetCanceledOnTouchOutside(false);
+            dialog.SetView(rootView);
+            dialog.SetCanceledOnTouchOutside(false);
 
             ImageView img_1 = (ImageView)rootView.FindViewById(Resource.Id.popup_image1);
 
@@ -410,7 +410,7 @@ namespace AlviNix
             btn_ok.Click += delegate
             {
 
-                builder.Dismiss();
+                dialog.Dismiss();
 
                 if (GetType() != typeof(MainActivity))
                 {
@@ -419,7 +419,7 @@ namespace AlviNix
 
             };
 
-            builder.Show();
+            dialog.Show();
 
         }
 

@@ -78,8 +78,6 @@ namespace AlviNix
                 {
                     General.user_country_id = 0;
                 }
-                var tmpId = General.user_id;
-                var dob = General.user_dob;
             } catch (Exception ex)
             {
                 General.user_country_id = 0;
@@ -116,27 +114,25 @@ namespace AlviNix
                     Thread.Sleep(2000);
                     try
                     {
-                        List<JsonCintEvents> Result2;
-                        List<JsonCintEvents> Result3 = new List<JsonCintEvents>();
+                        List<JsonCintEvents> resultEvents;
+                        List<JsonCintEvents> resultEventsAll = new List<JsonCintEvents>();
                         do
                         {
-                            Result2 = JsonConvert.DeserializeObject<List<JsonCintEvents>>(General.jsonCintGETPanel("/events?limit=50&since=" + General.CINTLastEventId, "application/json", "GET", ""));
-                            if (Result2.Count > 0)
+                            resultEvents = JsonConvert.DeserializeObject<List<JsonCintEvents>>(General.jsonCintGETPanel("/events?limit=50&since=" + General.CINTLastEventId, "application/json", "GET", ""));
+                            if (resultEvents.Count > 0)
                             {
-                                General.CINTLastEventId = Convert.ToInt64(Result2[Result2.Count - 1].id);
-                                Result3.AddRange(Result2);
+                                General.CINTLastEventId = Convert.ToInt64(resultEvents[resultEvents.Count - 1].id);
+                                resultEventsAll.AddRange(resultEvents);
                             }
-                        } while (Result2.Count >= 50);
+                        } while (resultEvents.Count >= 50);
                         Global.SetValue("CINTLastEventId", General.CINTLastEventId.ToString());
                         var SuccessEvents = new List<JsonCintEvents>();
                         var ScreenOutEvents = new List<JsonCintEvents>();
                         var BadEvents = new List<JsonCintEvents>();
-                        int tmpTest = 0;
-                        foreach (var Event in Result3)
+                        foreach (var Event in resultEventsAll)
                         {
                             if (Event.type == "respondentstatuschange")
                             {
-                                tmpTest++;
                                 if (Convert.ToInt32(Event.content.respondent_status.panelist_id) == General.user_cint_id)
                                 {
                                     if (Event.content.respondent_status.new_status == "Complete")
@@ -195,8 +191,6 @@ namespace AlviNix
                             try
                             {
                                 URI = General.APIaddress + "/user/" + General.user_id;
-                                JsonUser _QS1 = new JsonUser();
-                                string JSON_QS1 = JsonConvert.SerializeObject(_QS1);
                                 JsonUser _QS = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(URI, false));
                                 _QS.qualityscore += 1;
                                 string JSON_QS = JsonConvert.SerializeObject(_QS);
@@ -244,8 +238,6 @@ namespace AlviNix
                             try
                             {
                                 URI = General.APIaddress + "/user/" + General.user_id;
-                                JsonUser _QS1 = new JsonUser();
-                                string JSON_QS1 = JsonConvert.SerializeObject(_QS1);
                                 JsonUser _QS = JsonConvert.DeserializeObject<JsonUser>(GeneralModule.jsonGET(URI, false));
                                 _QS.qualityscore -= 1;
                                 string JSON_QS = JsonConvert.SerializeObject(_QS);
@@ -429,8 +421,8 @@ namespace AlviNix
                 }
                 for (int i = 0; i < total_surveys; i++)
                 {
-                    bool _1_store = true;
-                    if (_1_store)
+                    bool foundCountry = true;
+                    if (foundCountry)
                     {
                         totalAvailable++;
                         listItems[i] = new MySurvey();
@@ -438,9 +430,9 @@ namespace AlviNix
                         listItems[i].mTitle = resultSurveyOpportunities[i].name;
                         listItems[i].mDescription = "*Total Remain: " + resultSurveyOpportunities[i].remaining_completes.ToString() + ". " + this.GetString(Resource.String.yourmatters_survey_msg);
                         listItems[i].mcolor = "#34bcdf";
-                        foreach (string Platfrom in resultSurveyOpportunities[i].platform_types)
+                        foreach (string platform in resultSurveyOpportunities[i].platform_types)
                         {
-                            if (Platfrom == "dt_mob")
+                            if (platform == "dt_mob")
                             {
                                 listItems[i].mTitle = "DESKTOP";
                                 listItems[i].mcolor = "#a266d7";
@@ -450,30 +442,30 @@ namespace AlviNix
                         listItems[i].mStartDate = resultSurveyOpportunities[i].project_id.ToString();
                         listItems[i].mStatus = "ACTIVE";
                         listItems[i].mLength = resultSurveyOpportunities[i].remaining_completes.ToString();
-                        int Giftcard = 0;
+                        int rewardVal = 0;
                         try
                         {
-                            Giftcard = randNum.Next(180, 250);
+                            rewardVal = randNum.Next(180, 250);
                             Console.WriteLine(resultSurveyOpportunities[i].project_id.ToString() + " - Price: " + resultSurveyOpportunities[i].cpi);
                             double dblCPI = double.Parse(resultSurveyOpportunities[i].cpi.Replace(" USD", ""), CultureInfo.InvariantCulture);
                             dblCPI = 50.0 * dblCPI / 100; //** 50% of our customer paid rate.
                             dblCPI = dblCPI * 1000;
                             Console.WriteLine("CYLEFEN: " + dblCPI.ToString());
-                            Giftcard = Convert.ToInt32(dblCPI); //** to get amount, divide by 1000.
+                            rewardVal = Convert.ToInt32(dblCPI); //** to get amount, divide by 1000.
                         }
                         catch (Exception ex)
                         {
-                            Giftcard = randNum.Next(180, 250);
+                            rewardVal = randNum.Next(180, 250);
                         }
-                        if (Giftcard > 5000)
+                        if (rewardVal > 5000)
                         {
-                            Giftcard = 5000;
+                            rewardVal = 5000;
                         }
-                        listItems[i].mAmount = Giftcard.ToString();
+                        listItems[i].mAmount = rewardVal.ToString();
                         //** We should have the reward for the rest of the API.
-                        string hashString = Encrypt((listItems[i].mActionTaskID + Convert.ToInt32(Giftcard)));
+                        string hashString = Encrypt((listItems[i].mActionTaskID + rewardVal));
                         //** Need to replace the event ID
-                        listItems[i].mLink = resultSurveyOpportunities[i].entry_link.Replace("SUBID", hashString) + "&ssi2=" + General.user_id + "&ssi3=" + listItems[i].mActionTaskID + "," + Convert.ToInt32(Giftcard); //** add the last two fields for the link.
+                        listItems[i].mLink = resultSurveyOpportunities[i].entry_link.Replace("SUBID", hashString) + "&ssi2=" + General.user_id + "&ssi3=" + listItems[i].mActionTaskID + "," + rewardVal; //** add the last two fields for the link.
 
                     }
                 }
@@ -551,7 +543,7 @@ namespace AlviNix
         /// <returns>the decimal number from the encoded string</returns>  
         public int Decrypt(string str)
         {
-            if (str.Length != 6)
+            if (str.Length != codeLen)
                 return -1;
             long res = 0;
             foreach (var item in str.ToCharArray())
@@ -567,24 +559,24 @@ namespace AlviNix
         }
         public void ShowPopup(string tmpText, int image)
         {
-            View view2 = this.LayoutInflater.Inflate(Resource.Layout.popup, null);
-            var builder = new Android.App.AlertDialog.Builder(this).Create(); //** We need to cast to AlertDialog, or popup will not appear until after resume.
-            builder.SetView(view2);
-            builder.SetCanceledOnTouchOutside(false);
-            ImageView tmpImage = view2.FindViewById<ImageView>(Resource.Id.thumbsup);
+            View dialogView = this.LayoutInflater.Inflate(Resource.Layout.popup, null);
+            var dialog = new Android.App.AlertDialog.Builder(this).Create(); //** We need Create() to get the AlertDialog, or popup will not appear until after resume.
+            dialog.SetView(dialogView);
+            dialog.SetCanceledOnTouchOutside(false);
+            ImageView tmpImage = dialogView.FindViewById<ImageView>(Resource.Id.thumbsup);
             tmpImage.SetImageResource(image);
-            TextView displayText = view2.FindViewById<TextView>(Resource.Id.txtOpt);
+            TextView displayText = dialogView.FindViewById<TextView>(Resource.Id.txtOpt);
             displayText.Text = tmpText;
-            Button continueButton = view2.FindViewById<Button>(Resource.Id.btnOpt2);
+            Button continueButton = dialogView.FindViewById<Button>(Resource.Id.btnOpt2);
             continueButton.Click += delegate
             {
-                builder.Dismiss();
+                dialog.Dismiss();
                 if (this.GetType() != typeof(MainActivity))
                 {
                     this.Finish();
                 }
             };
-            builder.Show();
+            dialog.Show();
         }
 
     }

@@ -18,18 +18,18 @@ namespace AlviNix
 
         public event EventHandler<int> ItemClick;
 
-        public surveysAdapter(surveys photoAlbum)
+        public surveysAdapter(surveys mySurveys)
         {
-            mMySurvey = photoAlbum;
+            mMySurvey = mySurveys;
         }
 
         public override int ItemCount
         {
             get
             {
-                // The row count comes from numMyOrders, so every position below it is looked up
+                // The row count comes from numSurveys, so every position below it is looked up
                 // through the surveys indexer.
-                return mMySurvey.numMyOrders;
+                return mMySurvey.numSurveys;
             }
         }
 
