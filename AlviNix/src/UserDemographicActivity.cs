@@ -98,7 +98,7 @@ namespace AlviNix
             Spinner spinnerCountry = FindViewById<Spinner>(Resource.Id.txt_country);
             // Country names are upper-cased here, so every later lookup against this spinner must
             // upper-case its name too, or getIndex and GetCountryIdByName won't match.
-            string[] countries = PanelistsClass.General.Countries.Select(i => i.Name.ToUpper().ToString()).ToArray();
+            string[] countries = PanelistsClass.General.Countries.Select(i => i.Name.ToUpper()).ToArray();
             ArrayAdapter<String> adapterCountry = new ArrayAdapter<String>(this, Android.Resource.Layout.SimpleSpinnerItem, countries);
             adapterCountry.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerItem);
             spinnerCountry.Adapter = adapterCountry;
@@ -141,19 +141,19 @@ namespace AlviNix
 
 
    
-            string ip = "";
+            string countryCode = "";
             try
             {
                 // Starts from the device region, but this value is overwritten by the IP lookup or
                 // never read.
-                ip = System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName;
+                countryCode = System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName;
                 var loc = PanelistsClass.General.GetPublicIpAddress();
                 // Country is only taken from the IP lookup for a signed-in user (user_id not 0);
                 // otherwise 0 means unknown.
                 if (loc != null && PanelistsClass.General.user_id != 0)
                 {
-                    ip = loc.countryCode;
-                    PanelistsClass.General.user_country_id = PanelistsClass.General.GetCountryIdByCode(ip);
+                    countryCode = loc.countryCode;
+                    PanelistsClass.General.user_country_id = PanelistsClass.General.GetCountryIdByCode(countryCode);
                 }
                 else
                 {
@@ -174,29 +174,29 @@ namespace AlviNix
                 mySpinner.Enabled = false;
             }
 
-            Spinner ddlGender = FindViewById<Spinner>(Resource.Id.txt_que_115);
+            Spinner ddlIncome = FindViewById<Spinner>(Resource.Id.txt_que_115);
 
-            String[] _house;
+            String[] incomes;
 
             // The income list depends on the detected country id: 99 and 230 get their own arrays,
             // every other id, including 0, gets the US one.
             if (PanelistsClass.General.user_country_id == 99)
             {
 
-                _house = Resources.GetStringArray(Resource.Array.income_array_cn);
+                incomes = Resources.GetStringArray(Resource.Array.income_array_cn);
             }
             else if (PanelistsClass.General.user_country_id == 230)
             {
 
-                _house = Resources.GetStringArray(Resource.Array.income_array_uk);
+                incomes = Resources.GetStringArray(Resource.Array.income_array_uk);
             }
             else
             {
-                _house = Resources.GetStringArray(Resource.Array.income_array_us);
+                incomes = Resources.GetStringArray(Resource.Array.income_array_us);
             }
 
-            ArrayAdapter<String> _houseAdapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, _house);
-            ddlGender.Adapter = _houseAdapter;
+            ArrayAdapter<String> incomeAdapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, incomes);
+            ddlIncome.Adapter = incomeAdapter;
 
 
             TextView txt_appliances = FindViewById<TextView>(Resource.Id.txt_que_116);
@@ -257,11 +257,11 @@ namespace AlviNix
                 }
 
 
-                Spinner txt = (Spinner)FindViewById<Spinner>(Resource.Id.txt_que_1);
+                Spinner txt_gender = FindViewById<Spinner>(Resource.Id.txt_que_1);
 
                 // Gender is stored as the first letter of the choice, upper-cased; a placeholder
                 // starting with "-" gives "-", which is rejected further down.
-                string st = txt.SelectedItem.ToString().Substring(0, 1).ToUpper();
+                string st = txt_gender.SelectedItem.ToString().Substring(0, 1).ToUpper();
                 objUser.gender = st;
                 Spinner ddlDay = FindViewById<Spinner>(Resource.Id.txt_que_01);
                 Spinner ddlMonthSelected = FindViewById<Spinner>(Resource.Id.txt_que_02);
@@ -321,7 +321,7 @@ namespace AlviNix
                     {
                         Toast.MakeText(this, "Please Select your Country", ToastLength.Short).Show();
                     }
-                    else if (txt.SelectedItem.ToString().StartsWith("-"))
+                    else if (txt_gender.SelectedItem.ToString().StartsWith("-"))
                     {
                         Toast.MakeText(this, "Please Select your Gender", ToastLength.Short).Show();
 
@@ -440,17 +440,17 @@ namespace AlviNix
             {
                 try
                 {
-                    var ip = "";
+                    var countryCode = "";
 
                     try
                     {
-                        ip = System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName;
+                        countryCode = System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName;
 
                         var loc = await System.Threading.Tasks.Task.Run(() => PanelistsClass.General.GetPublicIpAddress());
                         // Same rule as in OnCreate: IP data is used only when a user is signed in.
                         if (loc != null && PanelistsClass.General.user_id != 0)
                         {
-                            ip = loc.countryCode;
+                            countryCode = loc.countryCode;
                             PanelistsClass.General.ipaddress = loc.query;
                             PanelistsClass.General.user_country_code = loc.countryCode;
                             PanelistsClass.General.user_country_id = PanelistsClass.General.GetCountryIdByCode(loc.countryCode);

@@ -63,12 +63,10 @@ namespace AlviNix
             // held before.
             try
             {
-                JsonUser resultuser = new JsonUser();
-
                 string url = APIaddress + "/user/" + user_id.ToString();
                 string resultuserjson = jsonGET(url);
 
-                resultuser = JsonConvert.DeserializeObject<JsonUser>(resultuserjson);
+                JsonUser resultuser = JsonConvert.DeserializeObject<JsonUser>(resultuserjson);
                 // Caches the balance in the shared static field; Payout compares against this
                 // cached value, not a fresh server read.
                 user_wallet_balance = resultuser.walletbalance;
@@ -201,7 +199,7 @@ namespace AlviNix
         /// dialog. The balance check is local and cheap, so it runs before the network call in
         /// CheckPendingPayment.
         /// </summary>
-        private void Payout(decimal Amount, PanelistsClass.General.PaymentType PaymentType, Boolean isCrypto = false)
+        private void Payout(decimal Amount, PanelistsClass.General.PaymentType PaymentType, Boolean isGiftCard = false)
         {
             if (!PanelistsClass.General.CheckDoubleClick())
             {
@@ -226,7 +224,7 @@ namespace AlviNix
             
             Android.App.AlertDialog.Builder alert = new Android.App.AlertDialog.Builder(this);
             EditText userInput = new EditText(this);
-            // The title starts empty and is replaced below before Show, once isCrypto and the
+            // The title starts empty and is replaced below before Show, once isGiftCard and the
             // payment type are known.
             string vtitle = String.Empty;
 
@@ -242,18 +240,18 @@ namespace AlviNix
                 // checked.
                 if (vvalue.Length > 10)
                 {
-                    JsonUserPayments itemArray = new JsonUserPayments();
-                    itemArray.userid = user_id;
-                    itemArray.paymenttype = (int)PaymentType;
+                    JsonUserPayments payment = new JsonUserPayments();
+                    payment.userid = user_id;
+                    payment.paymenttype = (int)PaymentType;
                     // Amount values come only from the fixed tiles, at most 50000, so they fit in
                     // an int.
-                    itemArray.amount = Convert.ToInt32(Amount);
-                    itemArray.toaddress = vvalue;
+                    payment.amount = Convert.ToInt32(Amount);
+                    payment.toaddress = vvalue;
                     // Status 0 marks the request as pending; CheckPendingPayment treats any status
                     // 0 record as an open payout.
-                    itemArray.status = 0;
+                    payment.status = 0;
 
-                    string json = JsonConvert.SerializeObject(itemArray);
+                    string json = JsonConvert.SerializeObject(payment);
                     string url = APIaddress + "/userPayments";
                     // The POST runs synchronously inside the dialog callback. A failed post (an
                     // empty reply) or a reply that isn't JSON shows an error instead of the
@@ -283,13 +281,13 @@ namespace AlviNix
             {
             });
             // The gift-card tiles pass true; PayPal and the crypto tiles pass false.
-            if (isCrypto == true)
+            if (isGiftCard == true)
             {
                 alert.SetTitle("Please Enter a valid Email Address to get your gift card.");
             }
             else
             {
-                // LATOKEN is reached only when isCrypto is false. None of the tiles above use that
+                // LATOKEN is reached only when isGiftCard is false. None of the tiles above use that
                 // combination.
                 if (PaymentType == PanelistsClass.General.PaymentType.LATOKEN)
                 {
